@@ -1,0 +1,15 @@
+using UnityEngine;
+using UnityEngine.UI;
+using DG.Tweening;
+using UnityEngine.EventSystems;
+
+public partial class PEButtonScript : MonoBehaviour, IPointerExitHandler, IPointerEnterHandler
+{
+    /// <summary>
+    /// Unity saves the enum as its integer value, so reordering ButtonTypes remaps buttons already
+    /// saved in scenes.
+    /// </summary>
+    public ButtonTypes ButtonType = ButtonTypes.Exit;
+
+    private Button myButton;
+}

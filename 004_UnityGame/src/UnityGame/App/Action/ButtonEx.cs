@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.EventSystems;
+
+namespace UnityGame.App.Action
+{
+    /// <summary>
+    /// ボタン（拡張）
+    /// </summary>
+    public partial class ButtonEx : MonoBehaviour, IPointerDownHandler,IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
+    {
+        /// <summary>
+        /// Listeners are set in the Inspector and run on click.
+        /// </summary>
+        public UnityEvent onClick;//クリック時
+        
+        /// <summary>
+        /// Not serialized, so it starts false every time the object loads.
+        /// </summary>
+        bool _IsOn;//オン/オフ
+    }
+}

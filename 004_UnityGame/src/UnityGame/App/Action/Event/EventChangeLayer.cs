@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// レイヤー付け替えイベント
+    /// </summary>
+    public partial class EventChangeLayer : MonoBehaviour, IReceiveMessage
+    {
+		/// <summary>
+		/// Each object is moved to the layer named in _Name, which must exist in the project's
+		/// layers.
+		/// </summary>
+		[SerializeField]
+		List<GameObject> _GameObjects = new List<GameObject>();
+
+		[SerializeField]
+		string		_Name = Layer.Default;
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// スプライトレイヤー変更イベント
+    /// </summary>
+    public partial class EventChangeSpriteLayer : MonoBehaviour, IReceiveMessage
+    {
+        [SerializeField]
+        SpriteRenderer _Sprite = null;
+
+        /// <summary>
+        /// When true, the renderer goes back to its starting layer rather than the one set below.
+        /// </summary>
+        [SerializeField]
+        bool _IsOrigin = false;
+
+		/// <summary>
+		/// The default comes from Layer, yet a SpriteRenderer uses sorting layers; the two sets of
+		/// names are separate.
+		/// </summary>
+		[SerializeField]
+		string _LayerName = Layer.Default;
+
+		[SerializeField]
+		int _Order = 1;
+	}
+}

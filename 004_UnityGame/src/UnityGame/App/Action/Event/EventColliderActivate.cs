@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// コライダーON/OFF
+    /// </summary>
+    public partial class EventColliderActivate : MonoBehaviour, IReceiveMessage
+    {
+		/// <summary>
+		/// データ
+		/// </summary>
+		[Serializable]
+		public class Data
+		{
+			/// <summary>
+			/// Each entry can hold a single collider and a list of colliders; both share _Value.
+			/// </summary>
+			public Collider2D			_Coll;
+			public List<Collider2D>		_Colls;
+			public bool					_Value;
+		}
+
+		[SerializeField] List< Data > _Target = new List<Data>();
+
+	}
+}

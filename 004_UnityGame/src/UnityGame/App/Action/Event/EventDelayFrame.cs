@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// ディレイフレームイベント
+    /// </summary>
+    public partial class EventDelayFrame : MonoBehaviour, IReceiveMessage
+    {
+        [SerializeField]
+        List<GameObject>   _GameObjects = new List<GameObject>();
+
+        /// <summary>
+        /// Number of frames to wait before passing the message on; 0 means no wait.
+        /// </summary>
+        [SerializeField]
+        int                _Delay = 0;
+        
+    }
+}

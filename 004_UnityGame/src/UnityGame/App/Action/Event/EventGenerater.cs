@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace UnityGame.App.Action.Event
+{
+	/// <summary>
+	/// ゲームオブジェクト生成イベント
+	/// </summary>
+	public partial class EventGenerater : MonoBehaviour, IReceiveMessage
+	{
+		/// <summary>
+		/// 発動タイプ
+		/// </summary>
+		public enum Type
+		{
+			/// <summary>
+			/// Once spawns a single time; Timer keeps spawning until the limit is reached.
+			/// </summary>
+			Once,//一度きり
+			Timer,//継続
+		}
+
+		/// <summary>
+		/// 発動タイプ
+		/// </summary>
+		public enum TransType
+		{
+			/// <summary>
+			/// Order moves through _Transform one position after another; Random picks a position.
+			/// </summary>
+			Order,//順番に
+			Random,//ランダムに
+		}
+
+		[SerializeField]
+		GameObject _Prefab = null;
+
+		/// <summary>
+		/// The parent for spawned objects; it can be null.
+		/// </summary>
+		[SerializeField]
+		GameObject _Parent = null;
+
+		[SerializeField]
+		Type _Type = Type.Once;
+		
+		[SerializeField]
+		List<Transform> _Transform = new List<Transform>();
+		
+		/// <summary>
+		/// Spawned instances are tracked here; the list is not serialized.
+		/// </summary>
+		List<GameObject> _List = new List<GameObject>();
+		
+		[SerializeField]
+		TransType _TransType = TransType.Order;
+
+		/// <summary>
+		/// 次の生成までにかかる遅延
+		/// </summary>
+		[SerializeField]
+		float _Delay = 0;
+
+		/// <summary>
+		/// 最大生成数
+		/// </summary>
+		[SerializeField]
+		int _MaxLimit = 1;
+
+		/// <summary>
+		/// 生成数リミット
+		/// </summary>
+		[SerializeField]
+		int _Limit = 1;
+
+		/// <summary>
+		/// 発動までの時間
+		/// </summary>
+		[SerializeField]
+		float _Sec = 0;
+
+		/// <summary>
+		/// 通常時のインデックス
+		/// </summary>
+		int			_Index = 0;
+
+		/// <summary>
+		/// 発動完了フラグ
+		/// </summary>
+		bool		_IsComplete = false;
+	}
+}

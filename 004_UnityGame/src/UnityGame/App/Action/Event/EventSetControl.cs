@@ -1,0 +1,18 @@
+namespace UnityGame.App.Action.Event
+{
+    using UnityEngine;
+    using UnityGame.App.Component;
+    using UnityGame.App.Manager;
+
+    /// <summary>
+    /// 操作するイベントコンポーネント
+    /// </summary>
+    public class EventSetControl : MonoBehaviour, IReceiveMessage
+    {
+        /// <summary>
+        /// Serialized flag; it stays false unless set in the Inspector.
+        /// </summary>
+        [SerializeField]
+        private bool _IsDisable = default;
+    }
+}

@@ -1,0 +1,16 @@
+namespace UnityGame.App.Action.Event {
+
+    using System.Collections.Generic;
+    using UnityEngine;
+
+    /// <summary>
+    /// Holds one parent object and the children to attach to it.
+    /// </summary>
+    public class EventSetParent : MonoBehaviour, IReceiveMessage
+    {
+        [SerializeField]
+        private GameObject _Parent;
+        [SerializeField]
+        private List<GameObject> _Children;
+    }
+}

@@ -1,0 +1,18 @@
+namespace UnityGame.App.Action.Event {
+
+    using System.Collections.Generic;
+    using UnityEngine;
+
+    /// <summary>
+    /// _Range gives the shake size on x and y, and _Sec its length.
+    /// </summary>
+    public class EventShake : MonoBehaviour, IReceiveMessage
+    {
+        [SerializeField]
+        private List<GameObject> _GameObjects;
+        [SerializeField]
+        private Vector2 _Range;
+        [SerializeField]
+        private float _Sec;
+    }
+}

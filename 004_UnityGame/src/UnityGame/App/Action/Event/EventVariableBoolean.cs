@@ -1,0 +1,14 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// Sets a variable object to a fixed boolean when a message arrives.
+    /// </summary>
+    public class EventVariableBoolean : MonoBehaviour, IReceiveMessage
+    {
+        [SerializeField] private GameObject _Variable;
+        [SerializeField] private bool _Value;
+    }
+}

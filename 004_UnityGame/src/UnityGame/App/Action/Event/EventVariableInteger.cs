@@ -1,0 +1,14 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// Sets a variable object to a fixed integer when a message arrives.
+    /// </summary>
+    public class EventVariableInteger : MonoBehaviour, IReceiveMessage
+    {
+        [SerializeField] private GameObject _Variable;
+        [SerializeField] private int _Value;
+    }
+}

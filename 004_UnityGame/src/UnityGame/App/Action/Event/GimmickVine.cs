@@ -1,0 +1,54 @@
+using UnityEngine;
+using UnityGame.App.Definition.Event;
+using UnityGame.App.UI.Popup;
+using DG.Tweening;
+
+namespace UnityGame.App.Action.Event
+{
+    /// <summary>
+    /// 制御ギミック
+    /// </summary>
+    public class GimmickVine : MonoBehaviour, IReceiveMessage
+    {
+
+        #region [getter_setter]
+
+        /// <summary>
+        /// Private setters: other classes can read the renderer and collider but cannot replace
+        /// them.
+        /// </summary>
+        public SpriteRenderer _Sprite { get; private set; } = default;
+
+        public BoxCollider2D _BoxColl { get; private set; } = default;
+
+        #endregion
+
+
+        #region [SerializeField]
+        /// <summary>
+        /// Public, so the DOTween ease can be set in the Inspector or by other classes.
+        /// </summary>
+        public Ease _EaseType = default;
+
+        #endregion
+
+
+        #region [private filed]
+
+        /// <summary>
+        /// These are serialized even though they sit in the private region, so each vine sets its
+        /// own size, duration and delay.
+        /// </summary>
+        [SerializeField]
+        Vector2 _Size = default;
+
+        [SerializeField]
+        float _Sec = default;
+
+        [SerializeField]
+        float _Delay = default;
+
+        #endregion
+
+    }
+}

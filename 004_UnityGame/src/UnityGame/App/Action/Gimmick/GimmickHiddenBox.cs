@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using Cysharp.Threading.Tasks;
+using DG.Tweening;
+using UnityEngine;
+using UnityGame.App.Manager;
+using UnityGame.App.Util.Extension;
+
+namespace UnityGame.App.Action.Gimmick
+{
+    /// <summary>
+    /// Hidden box that appears from _Trigger.
+    /// </summary>
+    public class GimmickHiddenBox : GimmickBoxBase
+    {
+        [SerializeField] List<GameObject> _BoxAction;
+        [SerializeField] GameObject _Trigger;
+        [SerializeField] GameObject _Box;
+        /// <summary>
+        /// When on, only the save point numbers in _CheckNo count.
+        /// </summary>
+        [SerializeField] private bool _IsCheckPointActive;
+        [SerializeField] private List<int> _CheckNo;
+        /// <summary>
+        /// Static SaveManager shared by all hidden boxes.
+        /// </summary>
+        private static SaveManager _SaveManager;
+    }
+}

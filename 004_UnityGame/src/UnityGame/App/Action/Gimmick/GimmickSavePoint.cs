@@ -1,0 +1,16 @@
+using UnityEngine;
+using UnityGame.App.Manager;
+using VContainer;
+
+namespace UnityGame.App.Action.Gimmick
+{
+    /// <summary>
+    /// Save point _No; _Revive is where the player respawns.
+    /// </summary>
+    public class GimmickSavePoint : MonoBehaviour
+    {
+        [SerializeField] private int _No;
+        [SerializeField] private bool _IsHidden;
+        [SerializeField] private Transform _Revive;
+    }
+}

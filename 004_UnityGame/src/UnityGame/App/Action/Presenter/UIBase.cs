@@ -1,0 +1,16 @@
+using UnityEngine;
+using uPromise;
+using UnityGame.Core.Define;
+using UnityGame.Core.Sound;
+
+namespace UnityGame.App.Action.Presenter
+{
+    public class UIBase : UnityGame.Core.UI.UIBase
+    {
+        /// <summary>
+        /// Fixed vertical offset in pixels, scaled by _Ratio to fit the screen.
+        /// </summary>
+        private const float OffsetY = 305f;
+        private float _Ratio { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace UnityGame.App.Manager
+{
+	/// <summary>IdentificationManager.</summary>
+	public partial class IdentificationManager : MonoBehaviour, IID
+	{
+		/// <summary>
+		/// The value that is returned through the interface.
+		/// </summary>
+		private int Id;
+	}
+}

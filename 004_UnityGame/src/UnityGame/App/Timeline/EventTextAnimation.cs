@@ -1,0 +1,21 @@
+using JetBrains.Annotations;
+using UnityEngine;
+using UnityGame.Game.Event;
+using Image = UnityGame.Core.UI.Image;
+
+// ReSharper disable ObjectCreationAsStatement
+
+namespace UnityGame.App.Timeline
+{
+	/// <summary>
+	/// Holds the arrow object shown with event text.
+	/// </summary>
+	public class EventTextAnimation : MonoBehaviour
+	{
+		//-------------------------------------------------------------
+		// シリアライズフィールド
+		//-------------------------------------------------------------
+		[UsedImplicitly, SerializeField]
+		private GameObject _Arrow;
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using UnityEngine;
+using UnityEngine.Playables;
+
+// ReSharper disable ObjectCreationAsStatement
+
+namespace UnityGame.App.Timeline
+{
+	/// <summary>
+	/// Timeline制御.特定のオブジェクトにイベント送信する.
+	/// </summary>
+	[Serializable]
+	public class EventTextAsset : PlayableAsset
+	{
+		//-------------------------------------------------------------
+		// シリアライズフィールド
+		//-------------------------------------------------------------
+		/// <summary>対象エネミー.</summary>
+		[SerializeField]
+		private ExposedReference<GameObject> _Event;
+
+		/// <summary>
+		/// Text id handed to EventText.TextId.
+		/// </summary>
+		[SerializeField]
+		private string _TextId;
+		/// <summary>
+		/// Stop type stored by its integer value, so reordering StopType changes saved clips.
+		/// </summary>
+		[SerializeField]
+		private StopType _StopType;
+		/// <summary>
+		/// Speed handed to EventText.Speed; the serialized default is 0.
+		/// </summary>
+		[SerializeField]
+		private float _Speed;
+	}
+
+	/// <summary>ストップタイプ.</summary>
+	public enum StopType
+	{
+		/// <summary>
+		/// Serialized as 0; keep the order of these members.
+		/// </summary>
+		Start,
+		/// <summary>
+		/// Serialized as 1.
+		/// </summary>
+		End,
+	}
+}

@@ -1,0 +1,21 @@
+using UniRx.Toolkit;
+using UnityEngine;
+using UnityGame.Utility;
+
+namespace UnityGame.Core.Effect
+{
+	/// <summary>
+	/// プール.
+	/// </summary>
+	public class EffectPool : ObjectPool<EffectBase>
+	{
+		/// <summary>
+		/// Parent transform for pooled effects; readonly, so it is set only in the constructor.
+		/// </summary>
+		private readonly Transform _ParenTransform;
+		/// <summary>
+		/// Prefab for the pooled effects; it cannot be changed after construction.
+		/// </summary>
+		private readonly GameObject _Prefab;
+	}
+}
