@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Security.Cryptography;
 using Garvotro;
-using Facebook.Unity;
 
 /// <summary>
 /// Holds process-wide state in static fields. Nothing here is written to PlayerPrefs, so every flag

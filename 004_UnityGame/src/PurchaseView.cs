@@ -3,9 +3,6 @@ using UnityEngine;
 using DG.Tweening;
 using UnityEngine.UI;
 using Garvotro.GameLogic;
-using UnityEngine.AddressableAssets;
-using UnityEngine.ResourceManagement.AsyncOperations;
-using DigitalOpus.MB.Core;
 
 public class PurchaseView : MonoBehaviour
 {

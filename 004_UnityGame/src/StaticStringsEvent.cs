@@ -1,8 +1,6 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using Garvotro;
 using Garvotro.GameLogic;
-using Facebook.Unity;
 
 
 /// <summary>

@@ -1,4 +1,3 @@
-using Stores.Scripts;
 using UnityEngine;
 using UnityEngine.UI;
 

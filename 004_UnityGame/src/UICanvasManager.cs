@@ -1,6 +1,3 @@
-using Localization;
-using Protector;
-using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
 

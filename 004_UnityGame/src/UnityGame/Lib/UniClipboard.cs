@@ -14,5 +14,10 @@ namespace UnityGame.Lib
             // Created on first access, then the same board is reused.
             get { return _board ?? (_board = CreateBoard()); }
         }
+
+        private static IBoard CreateBoard()
+        {
+            return new AndroidBoard();
+        }
     }
 }

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
-using Button = UnityGame.Core.UI.Button;
-using Image = UnityGame.Core.UI.Image;
 
 // ReSharper disable ObjectCreationAsStatement
 // ReSharper disable ArrangeObjectCreationWhenTypeEvident

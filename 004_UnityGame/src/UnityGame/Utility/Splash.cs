@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityGame.App.Manager;
 using UnityGame.App.Scene;
-using Image = UnityGame.Core.UI.Image;
 
 namespace UnityGame.Utility
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Text = UnityGame.Core.UI.Text;
 
 namespace UnityGame.Utility
 {

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using UnityEngine;
 using UnityEngine.EventSystems;
 
 namespace UnityGame.App.Action
@@ -12,5 +14,17 @@ namespace UnityGame.App.Action
         /// IEventSystemHandler.
         /// </summary>
         void OnReceive();
+
+        /// <summary>
+        /// Sends OnReceive to the IReceiveMessage components of each target: how a sender or a
+        /// receiver passes control on to its list.
+        /// </summary>
+        static void Send(IEnumerable<GameObject> targets)
+        {
+            foreach (var target in targets)
+            {
+                ExecuteEvents.Execute<IReceiveMessage>(target, null, (handler, _) => handler.OnReceive());
+            }
+        }
     }
 }

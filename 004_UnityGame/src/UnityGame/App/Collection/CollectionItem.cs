@@ -1,8 +1,7 @@
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Sound;
+using static UnityGame.App.Network.Api;
 
 namespace UnityGame.App.Collection
 {

@@ -1,7 +1,7 @@
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Network.Api;
+using static UnityGame.App.Network.Api;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Collection

@@ -1,5 +1,4 @@
 using System;
-using UnityGame.App.Network.Api;
 
 namespace UnityGame.App.Gacha
 {

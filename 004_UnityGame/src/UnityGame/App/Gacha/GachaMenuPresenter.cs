@@ -3,11 +3,8 @@ using UnityEngine.UI;
 using UniRx;
 using UnityGame.App.Manager;
 using UnityGame.Utility;
-using UnityGame.App.Network.Api;
 using UnityGame.App.Network;
 using UnityGame.Core.UI;
-using Protector;
-using Protector.Typical;
 
 namespace UnityGame.App.Gacha
 {

@@ -1,11 +1,8 @@
 using UnityEngine;
 using UniRx;
 using UnityEngine.UI;
-using UnityGame.Controller;
 using UnityGame.Utility;
-using UnityGame.Presenter;
 using UnityGame.Data;
-using UnityGame.App.Network.Api;
 using UnityGame.App.Manager;
 using UnityGame.App.Network;
 using UnityGame.Core;

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Sound;
+using static UnityGame.App.Network.Api;
 using UnityGame.Core;
 using UnityGame.Core.UI;
 using UnityGame.Data;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.Core.Sound;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Gacha

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityGame.App.Manager;
-using UnityGame.Presenter;
 
 namespace UnityGame.App.Gacha
 {

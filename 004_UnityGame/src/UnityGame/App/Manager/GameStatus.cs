@@ -1,8 +1,4 @@
 using UnityEngine;
-using UnityGame.Core.Timeout;
-using UnityGame.Core.Util;
-using UnityGame.App.Message;
-using UnityGame.App.Network.Api;
 using UnityGame.App.Network;
 
 namespace UnityGame.App.Manager

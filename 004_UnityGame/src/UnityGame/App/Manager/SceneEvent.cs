@@ -1,5 +1,4 @@
 using UnityEngine;
-using Caldatra.Utility;
 
 namespace UnityGame.App.Manager
 {

@@ -6,7 +6,6 @@
 // ・シングルトン実装されています。
 //=============================================================================
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityGame.Core;
 
 namespace UnityGame.App.Manager

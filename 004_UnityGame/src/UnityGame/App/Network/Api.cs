@@ -5,7 +5,6 @@
 //=============================================================================
 using System;
 using System.Collections.Generic;
-using Stores;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityGame.App.Collection;

@@ -1,4 +1,3 @@
-using Caldatra.Utility;
 using UnityEngine;
 
 namespace UnityGame.App.Network

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGame.App.Manager;
-using UnityGame.Core.Util;
 
 namespace UnityGame.App.Presenter
 {

@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGame.App.Gacha;
-using UnityGame.App.Handler;
-using UnityGame.App.Message;
-using UnityGame.Controller;
-using UnityGame.Core.Sound;
 using UnityGame.Core.UI;
 using UnityGame.App.Manager;
 using UnityGame.Utility;

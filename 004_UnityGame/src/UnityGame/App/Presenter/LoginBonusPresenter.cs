@@ -3,11 +3,9 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityGame.Data;
 using UnityGame.App.Network;
-using UnityGame.App.Network.Api;
 using UnityGame.Core.UI;
 using UnityGame.App.Manager;
 using UnityGame.Utility;
-using UnityGame.Core.Sound;
 
 namespace UnityGame.App.Presenter
 {

@@ -3,10 +3,7 @@ using UnityEngine.UI;
 using System.Collections.Generic;
 using DG.Tweening;
 using UniRx;
-using UnityGame.App.Data;
 using UnityGame.App.Scene;
-using UnityGame.App.Select;
-using UnityGame.Core.Sound;
 using UnityGame.Utility;
 
 namespace UnityGame.App.Presenter

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Scene.Stage;
+using static UnityGame.App.Scene.Stage;
 
 namespace UnityGame.App.Presenter
 {

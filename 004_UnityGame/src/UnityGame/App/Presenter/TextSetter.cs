@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
-using UnityGame.Core.Define;
 using UnityGame.Utility;
 
 namespace UnityGame.App.Presenter

@@ -1,9 +1,6 @@
 using UniRx;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityGame.App.Definition.Event;
-using UnityGame.Core.Ad;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Sample

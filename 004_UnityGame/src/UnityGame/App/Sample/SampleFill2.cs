@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Definition.Event;
 using UnityGame.App.Manager;
-using UnityGame.App.UI.Popup;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Sample

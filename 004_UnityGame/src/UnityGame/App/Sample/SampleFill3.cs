@@ -1,9 +1,6 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityGame.App.Definition.Event;
 using UnityGame.App.Manager;
-using UnityGame.App.UI.Popup;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Sample

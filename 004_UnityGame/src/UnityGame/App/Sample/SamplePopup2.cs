@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Definition.Event;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Sample

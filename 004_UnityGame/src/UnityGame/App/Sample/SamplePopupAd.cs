@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.UI.Popup;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Sample

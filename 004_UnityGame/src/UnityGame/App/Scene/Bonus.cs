@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
 using UnityGame.Data;
-using UnityGame.App.Network.Constant;
 
 namespace UnityGame.App.Scene
 {

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGame.App.Network;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Network.Uri;
 using UnityGame.Core.UI;
 
 namespace UnityGame.App.Scene

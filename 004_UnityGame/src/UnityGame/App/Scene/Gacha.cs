@@ -4,12 +4,10 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using UniRx;
 using DG.Tweening;
-using UnityGame.Core.Sound;
 using UnityGame.Data;
 using UnityGame.Utility;
 using UnityGame.App.Gacha;
 using UnityGame.App.Manager;
-using UnityGame.App.Network.Api;
 
 namespace UnityGame.App.Scene
 {

@@ -1,16 +1,11 @@
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
-using Stores;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Video;
 using UnityGame.App.Manager;
 using UnityGame.App.Network;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Network.uri;
-using UnityGame.App.Sound;
 using UnityGame.Core;
 using UnityGame.Data;
 
@@ -37,7 +32,7 @@ namespace UnityGame.App.Scene
         /// <summary>
         /// Static callback, shared across every Roulette instance.
         /// </summary>
-        private static Action _Action;
+        private static System.Action _Action;
         private static string videoExtraFlg;
         [SerializeField]
         private Text _TextCoinPrefab;

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UniRx;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Video;
 using UnityGame.App.Manager;
 using UnityGame.App.Network;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Network.uri;
 using UnityGame.App.Presenter;
 using UnityGame.Core;
 using UnityGame.Data;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UniRx;
 using UnityEngine;
@@ -7,10 +6,7 @@ using UnityEngine.UI;
 using UnityGame.App.Collection;
 using UnityGame.App.Manager;
 using UnityGame.App.Network;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Network.uri;
 using UnityGame.App.Presenter;
-using UnityGame.App.Sound;
 using UnityGame.Core;
 using UnityGame.Core.UI;
 using UnityGame.Data;

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGame.App.Manager;
-using UnityGame.App.Network.Api;
-using UnityGame.App.Network.Uri;
-using UnityGame.App.Sound;
 using UnityGame.Core;
 using UnityGame.Data;
 

@@ -2,12 +2,9 @@ using System;
 using JetBrains.Annotations;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityGame.App.Definition;
-using UnityGame.App.Listener;
 using UnityGame.App.Manager;
 using UnityGame.Core;
 using UnityGame.Data;
-using UnityGame.Game.Player;
 using UnityGame.Utility;
 using UniRx;
 // ReSharper disable ObjectCreationAsStatement

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityGame.Core;
-using UnityGame.Game.Event;
 using UnityGame.Utility;
 using UniRx;
 

@@ -1,7 +1,5 @@
 using JetBrains.Annotations;
 using UnityEngine;
-using UnityGame.Game.Event;
-using Image = UnityGame.Core.UI.Image;
 
 // ReSharper disable ObjectCreationAsStatement
 

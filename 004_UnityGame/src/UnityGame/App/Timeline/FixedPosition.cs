@@ -1,9 +1,7 @@
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityEngine.UI;
 using UnityGame.Core;
-using UnityGame.Game.Event;
 using UnityGame.Utility;
 using UniRx;
 using UnityGame.App.Manager;

@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Playables;
-using UnityEngine.ResourceManagement.AsyncOperations;
 using UnityGame.Utility;
 
 // ReSharper disable ObjectCreationAsStatement

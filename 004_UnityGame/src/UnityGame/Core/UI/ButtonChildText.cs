@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
-using UniRx.Triggers;
 using UnityGame.Utility;
 
 namespace UnityGame.Core.UI

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UniRx;
-using UniRx.Triggers;
 
 namespace UnityGame.Core.UI
 {

@@ -1,4 +1,6 @@
 namespace com.adjust.sdk {
+  public class JSONNode {
+  }
   public partial class JSONClass : JSONNode, System.Collections.IEnumerable {
     [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x8")]
     private System.Collections.Generic.Dictionary<string, JSONNode> m_Dict;

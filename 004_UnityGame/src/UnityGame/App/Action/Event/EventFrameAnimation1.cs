@@ -2,7 +2,6 @@ using DG.Tweening;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityGame.App.Definition.Event;
 
 namespace UnityGame.App.Action.Event
 {

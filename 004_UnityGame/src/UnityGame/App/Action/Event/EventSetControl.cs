@@ -1,7 +1,6 @@
 namespace UnityGame.App.Action.Event
 {
     using UnityEngine;
-    using UnityGame.App.Component;
     using UnityGame.App.Manager;
 
     /// <summary>

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityGame.App.Definition.Event;
-using UnityGame.App.UI.Popup;
 using DG.Tweening;
 
 namespace UnityGame.App.Action.Event

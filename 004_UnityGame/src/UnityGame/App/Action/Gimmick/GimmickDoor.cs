@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityGame.App.Action.Player;
-using UnityGame.App.Util;
-using UnityGame.App.Util.Extension;
 
 namespace UnityGame.App.Action.Gimmick
 {

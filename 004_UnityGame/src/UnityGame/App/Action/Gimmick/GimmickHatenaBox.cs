@@ -1,7 +1,6 @@
 using UnityEngine;
 using UniRx;
 using UnityGame.App.Manager;
-using Cysharp.Threading.Tasks;
 using UnityGame.App.Action.Player;
 
 namespace UnityGame.App.Action.Gimmick

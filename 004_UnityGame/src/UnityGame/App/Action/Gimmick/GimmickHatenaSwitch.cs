@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
-using UnityGame.App.SoundSystem;
 
 namespace UnityGame.App.Action.Gimmick
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
 using DG.Tweening;
 using UnityEngine;
 using UnityGame.App.Manager;
-using UnityGame.App.Util.Extension;
 
 namespace UnityGame.App.Action.Gimmick
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
 using UnityEngine;
 using UnityGame.App.Action.Player;
-using UnityGame.App.Util.Extension;
-using UnityGame.App.Util.Other;
 
 namespace UnityGame.App.Action.Gimmick
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityGame.App.Manager;
-using VContainer;
 
 namespace UnityGame.App.Action.Gimmick
 {

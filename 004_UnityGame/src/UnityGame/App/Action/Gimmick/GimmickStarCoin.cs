@@ -1,9 +1,6 @@
 using DG.Tweening;
-using PathologicalGames;
 using UnityEngine;
-using UnityGame.App.Definition.Event;
 using UnityGame.App.Manager;
-using UnityGame.App.Sound;
 using UnityGame.App.Scene;
 
 namespace UnityGame.App.Action.Gimmick

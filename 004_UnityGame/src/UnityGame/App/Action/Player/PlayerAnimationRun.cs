@@ -1,6 +1,5 @@
 using UnityEngine;
 using UniRx;
-using UnityGame.Core.Sound;
 using UnityGame.Utility;
 
 namespace UnityGame.App.Action.Player

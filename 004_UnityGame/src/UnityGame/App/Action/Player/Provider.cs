@@ -1,7 +1,5 @@
 using UnityEngine;
 using UniRx;
-using UnityGame.App.Store;
-using UnityGame.Core.Define;
 
 namespace UnityGame.App.Action.Player
 {

@@ -3,7 +3,6 @@ using DG.Tweening;
 using UniRx;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityGame.App.Action.Enemy;
 using UnityGame.App.Action.Event;
 using UnityGame.Utility;
 

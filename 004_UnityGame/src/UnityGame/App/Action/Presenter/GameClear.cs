@@ -4,13 +4,8 @@ using System;
 using System.Collections.Generic;
 using UnityEngine.Events;
 using DG.Tweening;
-using uPromise;
 using UniRx;
-using UnityGame.App.Data;
-using UnityGame.App.Define;
 using UnityGame.App.Presenter;
-using UnityGame.Core.Define;
-using UnityGame.Core.Sound;
 using UnityGame.Core.UI;
 using UnityGame.Utility;
 

@@ -2,11 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UniRx;
-using UnityGame.App.Data;
-using UnityGame.App.Define;
 using UnityGame.App.Scene;
-using UnityGame.Core.Define;
-using UnityGame.Core.Sound;
 using UnityGame.Core.UI;
 using UnityGame.Utility;
 

@@ -4,12 +4,7 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using DG.Tweening;
 using UniRx;
-using UnityGame.App.Advertise;
-using UnityGame.App.Data;
-using UnityGame.App.Define;
 using UnityGame.App.Presenter;
-using UnityGame.Core.Define;
-using UnityGame.Core.Sound;
 using UnityGame.Core.UI;
 using UnityGame.Utility;
 

@@ -1,9 +1,5 @@
 using UnityEngine;
-using uPromise;
 using UnityEngine.UI;
-using UnityGame.App.Advertise;
-using UnityGame.App.Data;
-using UnityGame.Core.Define;
 
 namespace UnityGame.App.Action.Presenter
 {

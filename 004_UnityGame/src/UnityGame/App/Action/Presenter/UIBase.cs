@@ -1,7 +1,4 @@
 using UnityEngine;
-using uPromise;
-using UnityGame.Core.Define;
-using UnityGame.Core.Sound;
 
 namespace UnityGame.App.Action.Presenter
 {

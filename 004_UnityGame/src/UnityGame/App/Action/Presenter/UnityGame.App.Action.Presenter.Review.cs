@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Store;
 using UnityEngine.UI;
 using UnityGame.Core.UI;
 

@@ -1,0 +1,4 @@
+public class TileInfo {
+  public enum CollisionType {
+  }
+}

@@ -1,0 +1,12 @@
+namespace Umeng
+{
+    public enum JSONNodeType
+    {
+        Object,
+        String,
+        Number,
+        NullValue,
+        Boolean,
+        None,
+    }
+}

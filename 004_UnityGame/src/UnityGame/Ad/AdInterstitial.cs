@@ -1,0 +1,9 @@
+namespace UnityGame.Ad
+{
+    /// <summary>
+    /// インタースティシャル広告基底
+    /// </summary>
+    public class AdInterstitial
+    {
+    }
+}

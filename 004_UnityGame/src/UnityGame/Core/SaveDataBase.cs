@@ -1,0 +1,12 @@
+using System;
+
+namespace UnityGame.Core
+{
+	/// <summary>
+	/// セーブデータ基底.
+	/// </summary>
+	[Serializable]
+	public class SaveDataBase
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+namespace UnityGame.Core
+{
+	/// <summary>
+	/// サウンド基盤.
+	/// </summary>
+	public class SoundSystem : MonoBehaviour
+	{
+		protected static T Get<T>() where T : SoundSystem
+		{
+			return null;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace UnityGame.Core.UI
+{
+    /// <summary>
+    /// ポップアップ基盤
+    /// </summary>
+    public class PopupSystem : MonoBehaviour
+    {
+    }
+}

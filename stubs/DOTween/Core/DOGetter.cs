@@ -1,0 +1,5 @@
+// Stand-in for DOTween (DG.Tweening.Core): the getter that DOTween.To reads the start value with.
+namespace DG.Tweening.Core
+{
+	public delegate T DOGetter<out T>();
+}

@@ -1,0 +1,5 @@
+// Stand-in for DOTween (DG.Tweening): the callback of OnComplete, OnStart, OnUpdate and AppendCallback.
+namespace DG.Tweening
+{
+	public delegate void TweenCallback();
+}

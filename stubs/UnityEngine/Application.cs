@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.Application: the save folder and language that the host chooses.
+namespace UnityEngine
+{
+    public static class Application
+    {
+        public static string persistentDataPath { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "UnityGame");
+
+        public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
+
+        public static bool isPlaying => true;
+
+        public static int targetFrameRate { get; set; } = -1;
+
+        public static void Quit() => Engine.Quit();
+    }
+}

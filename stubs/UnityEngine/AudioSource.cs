@@ -1,0 +1,28 @@
+// Stand-in for UnityEngine.AudioSource: nothing is heard; it records what it played.
+using System;
+
+namespace UnityEngine
+{
+    public class AudioSource : Behaviour
+    {
+        public AudioClip clip;
+        public float volume = 1f;
+        public bool loop;
+        public bool mute;
+
+        /// <summary>The clip last played, by Play or PlayOneShot.</summary>
+        [NonSerialized] public AudioClip lastPlayed;
+
+        public bool isPlaying { get; private set; }
+
+        public void Play()
+        {
+            lastPlayed = clip;
+            isPlaying = true;
+        }
+
+        public void PlayOneShot(AudioClip clip, float volumeScale = 1f) => lastPlayed = clip;
+
+        public void Stop() => isPlaying = false;
+    }
+}

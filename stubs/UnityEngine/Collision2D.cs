@@ -1,0 +1,28 @@
+// Stand-in for UnityEngine.Collision2D: the contact the host passes to OnCollisionEnter2D and its kin.
+namespace UnityEngine
+{
+    public class Collision2D
+    {
+        /// <summary>The incoming collider.</summary>
+        public Collider2D collider;
+        /// <summary>This object's own collider in the contact.</summary>
+        public Collider2D otherCollider;
+        public Vector2 relativeVelocity;
+
+        public Collision2D()
+        {
+        }
+
+        public Collision2D(Collider2D collider, Collider2D otherCollider = null)
+        {
+            this.collider = collider;
+            this.otherCollider = otherCollider;
+        }
+
+        public GameObject gameObject => collider.gameObject;
+
+        public Transform transform => collider.transform;
+
+        public Rigidbody2D rigidbody => collider.attachedRigidbody;
+    }
+}

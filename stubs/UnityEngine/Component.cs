@@ -1,0 +1,41 @@
+// Stand-in for UnityEngine.Component: a part of a GameObject.
+namespace UnityEngine
+{
+    public class Component : Object
+    {
+        public GameObject gameObject { get; internal set; }
+
+        public Transform transform => gameObject.transform;
+
+        public string tag
+        {
+            get => gameObject.tag;
+            set => gameObject.tag = value;
+        }
+
+        public bool CompareTag(string tag) => gameObject.CompareTag(tag);
+
+        public T GetComponent<T>() => gameObject.GetComponent<T>();
+
+        public Component GetComponent(System.Type type) => gameObject.GetComponent(type);
+
+        public Component GetComponent(string type) => gameObject.GetComponent(type);
+
+        public T[] GetComponents<T>() => gameObject.GetComponents<T>();
+
+        public T GetComponentInChildren<T>(bool includeInactive = false) => gameObject.GetComponentInChildren<T>(includeInactive);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => gameObject.GetComponentsInChildren<T>(includeInactive);
+
+        public T GetComponentInParent<T>() => gameObject.GetComponentInParent<T>();
+
+        public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) =>
+            gameObject.SendMessage(methodName, value, options);
+    }
+
+    public enum SendMessageOptions
+    {
+        RequireReceiver = 0,
+        DontRequireReceiver = 1,
+    }
+}

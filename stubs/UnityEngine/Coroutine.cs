@@ -1,0 +1,90 @@
+// Stand-in for UnityEngine.Coroutine: an IEnumerator that the engine resumes each frame after Update.
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public sealed class Coroutine : YieldInstruction
+    {
+        internal readonly IEnumerator Routine;
+        private readonly Stack<IEnumerator> _Stack = new Stack<IEnumerator>();
+        private object _Wait;
+        private float _WaitUntil;
+
+        internal bool IsDone { get; private set; }
+
+        internal Coroutine(IEnumerator routine)
+        {
+            Routine = routine;
+            _Stack.Push(routine);
+        }
+
+        internal void Stop() => IsDone = true;
+
+        /// <summary>Resumes the routine (a yielded IEnumerator runs nested) unless what it yielded still holds it back.</summary>
+        internal void Step()
+        {
+            if (IsDone) return;
+            switch (_Wait)
+            {
+                case WaitForSeconds _ when Time.time < _WaitUntil: return;
+                case Coroutine c when !c.IsDone: return;
+                case CustomYieldInstruction c when c.keepWaiting: return;
+            }
+            while (!_Stack.Peek().MoveNext())
+            {
+                _Stack.Pop();
+                if (_Stack.Count == 0)
+                {
+                    IsDone = true;
+                    return;
+                }
+            }
+            _Wait = _Stack.Peek().Current;
+            if (_Wait is WaitForSeconds w) _WaitUntil = Time.time + w.Seconds;
+            if (_Wait is IEnumerator nested && !(_Wait is CustomYieldInstruction))
+            {
+                _Stack.Push(nested);
+                _Wait = null;
+                Step();
+            }
+        }
+    }
+
+    public class YieldInstruction { }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float Seconds;
+
+        public WaitForSeconds(float seconds)
+        {
+            Seconds = seconds;
+        }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+
+        public object Current => null;
+
+        public bool MoveNext() => keepWaiting;
+
+        public void Reset() { }
+    }
+
+    public sealed class WaitUntil : CustomYieldInstruction
+    {
+        private readonly System.Func<bool> _Predicate;
+
+        public WaitUntil(System.Func<bool> predicate)
+        {
+            _Predicate = predicate;
+        }
+
+        public override bool keepWaiting => !_Predicate();
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for UnityEngine.Events.UnityEvent: a list of callbacks, invoked in the order added.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine.Events
+{
+    [Serializable]
+    public class UnityEvent
+    {
+        [NonSerialized] private List<UnityAction> _Calls = new List<UnityAction>();
+
+        public void AddListener(UnityAction call) => _Calls.Add(call);
+
+        public void RemoveListener(UnityAction call) => _Calls.RemoveAll(c => c == call);
+
+        public void RemoveAllListeners() => _Calls.Clear();
+
+        public void Invoke()
+        {
+            foreach (var call in _Calls.ToArray()) call();
+        }
+    }
+}

@@ -1,0 +1,70 @@
+// Stand-in for UnityEngine.JsonUtility: Unity's field rules (public and [SerializeField] fields of [Serializable] types, no properties) over System.Text.Json.
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Text.Json;
+using System.Text.Json.Serialization.Metadata;
+
+namespace UnityEngine
+{
+    public static class JsonUtility
+    {
+        private static readonly JsonSerializerOptions _Options = new JsonSerializerOptions
+        {
+            IncludeFields = true,
+            TypeInfoResolver = new DefaultJsonTypeInfoResolver { Modifiers = { UnityFields } },
+        };
+
+        private static readonly JsonSerializerOptions _Pretty = new JsonSerializerOptions(_Options) { WriteIndented = true };
+
+        public static string ToJson(object obj, bool prettyPrint = false) =>
+            obj == null ? "" : JsonSerializer.Serialize(obj, obj.GetType(), prettyPrint ? _Pretty : _Options);
+
+        public static T FromJson<T>(string json) => (T)FromJson(json, typeof(T));
+
+        public static object FromJson(string json, Type type) => JsonSerializer.Deserialize(json, type, _Options);
+
+        /// <summary>Whether Unity serializes the field: public or [SerializeField], not static, readonly or [NonSerialized], of a type it serializes.</summary>
+        internal static bool IsSerialized(FieldInfo f) =>
+            !f.IsStatic && !f.IsInitOnly && !f.IsNotSerialized
+            && (f.IsPublic || f.IsDefined(typeof(SerializeField), true))
+            && IsSerializable(f.FieldType);
+
+        /// <summary>As Unity's serializer leaves them: no serialized list, array or string of a new object is null.</summary>
+        internal static void FillEmpty(object obj)
+        {
+            for (var type = obj.GetType(); type != null && type != typeof(object); type = type.BaseType)
+                foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!IsSerialized(f) || f.GetValue(obj) != null) continue;
+                    var t = f.FieldType;
+                    if (t == typeof(string)) f.SetValue(obj, "");
+                    else if (t.IsArray) f.SetValue(obj, Array.CreateInstance(t.GetElementType(), 0));
+                    else if (t.IsGenericType) f.SetValue(obj, Activator.CreateInstance(t));
+                }
+        }
+
+        private static bool IsSerializable(Type t)
+        {
+            if (t.IsArray) return IsSerializable(t.GetElementType());
+            if (t.IsGenericType) return t.GetGenericTypeDefinition() == typeof(List<>) && IsSerializable(t.GetGenericArguments()[0]);
+            return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || (t.IsSerializable && !t.IsInterface && !typeof(Delegate).IsAssignableFrom(t));
+        }
+
+        private static void UnityFields(JsonTypeInfo info)
+        {
+            if (info.Kind != JsonTypeInfoKind.Object) return;
+            info.Properties.Clear();
+            var seen = new HashSet<string>();
+            for (var type = info.Type; type != null && type != typeof(object); type = type.BaseType)
+                foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (!IsSerialized(f) || typeof(Object).IsAssignableFrom(f.FieldType) || !seen.Add(f.Name)) continue;
+                    var p = info.CreateJsonPropertyInfo(f.FieldType, f.Name);
+                    p.Get = f.GetValue;
+                    p.Set = f.SetValue;
+                    info.Properties.Add(p);
+                }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.Timeline.ClipCaps: what a Timeline clip supports.
+using System;
+
+namespace UnityEngine.Timeline
+{
+    [Flags]
+    public enum ClipCaps
+    {
+        None = 0,
+        Looping = 1,
+        Extrapolation = 2,
+        ClipIn = 4,
+        SpeedMultiplier = 8,
+        Blending = 16,
+        All = Looping | Extrapolation | ClipIn | SpeedMultiplier | Blending,
+    }
+}
