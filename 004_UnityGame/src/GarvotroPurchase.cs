@@ -27,4 +27,31 @@ public partial class GarvotroPurchase : Garvotro.GameLogic.JPSingletonMonoBehavi
   public static string removeAdsPrice;
   [Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x1C")]
   public static string buyStrengthPrice;
+
+  private void Start() {
+    var builder = UnityEngine.Purchasing.ConfigurationBuilder.Instance(UnityEngine.Purchasing.StandardPurchasingModule.Instance());
+    builder.AddProduct(StaticStringsKey.RmoveAdsId, UnityEngine.Purchasing.ProductType.NonConsumable);
+    builder.AddProduct(StaticStringsKey.BuyStrengthId, UnityEngine.Purchasing.ProductType.Consumable);
+    UnityEngine.Purchasing.UnityPurchasing.Initialize(this, builder);
+  }
+
+  public void OnInitialized(UnityEngine.Purchasing.IStoreController controller, UnityEngine.Purchasing.IExtensionProvider extensions) {
+    m_StoreController = controller;
+    m_StoreExtensionProvider = extensions;
+    removeAdsPrice = controller.products.WithID(StaticStringsKey.RmoveAdsId).metadata.localizedPriceString;
+    buyStrengthPrice = controller.products.WithID(StaticStringsKey.BuyStrengthId).metadata.localizedPriceString;
+  }
+
+  public void OnInitializeFailed(UnityEngine.Purchasing.InitializationFailureReason error) {
+  }
+
+  public UnityEngine.Purchasing.PurchaseProcessingResult ProcessPurchase(UnityEngine.Purchasing.PurchaseEventArgs e) {
+    var callback = blnRestore ? restore_succ_callback : purchase_succ_callback;
+    callback?.Invoke();
+    return UnityEngine.Purchasing.PurchaseProcessingResult.Complete;
+  }
+
+  public void OnPurchaseFailed(UnityEngine.Purchasing.Product i, UnityEngine.Purchasing.PurchaseFailureReason p) {
+    purchase_fail_callback?.Invoke();
+  }
 }

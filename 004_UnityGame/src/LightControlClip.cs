@@ -19,4 +19,10 @@ public class LightControlClip : PlayableAsset, ITimelineClipAsset
 	/// </summary>
 	[SerializeField]
 	public LightControlBehaviour template;
+
+	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		var playable = ScriptPlayable<LightControlBehaviour>.Create(graph, template);
+		return playable;
+	}
 }

@@ -19,4 +19,12 @@ public class NavMeshAgentControlClip : PlayableAsset, ITimelineClipAsset
 
 	[SerializeField]
 	public NavMeshAgentControlBehaviour template;
+
+	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		var playable = ScriptPlayable<NavMeshAgentControlBehaviour>.Create(graph, template);
+		NavMeshAgentControlBehaviour clone = playable.GetBehaviour();
+		clone.destination = destination.Resolve(graph.GetResolver());
+		return playable;
+	}
 }

@@ -12,4 +12,14 @@ public partial class PEButtonScript : MonoBehaviour, IPointerExitHandler, IPoint
     public ButtonTypes ButtonType = ButtonTypes.NotDefined;
 
     private Button myButton;
+
+    public void OnPointerEnter(PointerEventData eventData)
+    {
+        UICanvasManager.GlobalAccess.MouseOverButton = true;
+    }
+
+    public void OnPointerExit(PointerEventData eventData)
+    {
+        UICanvasManager.GlobalAccess.MouseOverButton = false;
+    }
 }

@@ -19,4 +19,10 @@ public class ScreenFaderClip : PlayableAsset, ITimelineClipAsset
 	/// </summary>
 	[SerializeField]
 	public ScreenFaderBehaviour template;
+
+	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		var playable = ScriptPlayable<ScreenFaderBehaviour>.Create(graph, template);
+		return playable;
+	}
 }

@@ -19,4 +19,10 @@ public class TextSwitcherClip : PlayableAsset, ITimelineClipAsset
 	/// </summary>
 	[SerializeField]
 	public TextSwitcherBehaviour template;
+
+	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		var playable = ScriptPlayable<TextSwitcherBehaviour>.Create(graph, template);
+		return playable;
+	}
 }

@@ -19,4 +19,10 @@ public class TimeDilationClip : PlayableAsset, ITimelineClipAsset
 	/// </summary>
 	[SerializeField]
 	public TimeDilationBehaviour template;
+
+	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		var playable = ScriptPlayable<TimeDilationBehaviour>.Create(graph, template);
+		return playable;
+	}
 }

@@ -25,4 +25,13 @@ public class TransformTweenClip : PlayableAsset, ITimelineClipAsset
 
 	[SerializeField]
 	public ExposedReference<Transform> endLocation;
+
+	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+	{
+		var playable = ScriptPlayable<TransformTweenBehaviour>.Create(graph, template);
+		TransformTweenBehaviour clone = playable.GetBehaviour();
+		clone.startLocation = startLocation.Resolve(graph.GetResolver());
+		clone.endLocation = endLocation.Resolve(graph.GetResolver());
+		return playable;
+	}
 }

@@ -24,6 +24,16 @@ namespace UnityEngine
 
         public static object FromJson(string json, Type type) => JsonSerializer.Deserialize(json, type, _Options);
 
+        /// <summary>Overwrites the serialized fields that the JSON names, leaving the others as they are.</summary>
+        public static void FromJsonOverwrite(string json, object objectToOverwrite)
+        {
+            var read = FromJson(json, objectToOverwrite.GetType());
+            using (var doc = JsonDocument.Parse(json))
+                for (var type = objectToOverwrite.GetType(); type != null && type != typeof(object); type = type.BaseType)
+                    foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        if (IsSerialized(f) && doc.RootElement.TryGetProperty(f.Name, out _)) f.SetValue(objectToOverwrite, f.GetValue(read));
+        }
+
         /// <summary>Whether Unity serializes the field: public or [SerializeField], not static, readonly or [NonSerialized], of a type it serializes.</summary>
         internal static bool IsSerialized(FieldInfo f) =>
             !f.IsStatic && !f.IsInitOnly && !f.IsNotSerialized

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -66,6 +67,97 @@ namespace KoganeUnityLib
         public ICollection<List<T2>> Values
         {
             get { return m_dic.Values; }
+        }
+
+        //=========================================================================
+        // 関数(公開)
+        //=========================================================================
+        /// <summary>
+        /// 指定したキーと値を追加
+        /// </summary>
+        public void Add( T1 key, List<T2> value )
+        {
+            m_dic.Add( key, value );
+        }
+
+        /// <summary>
+        /// 指定したキーと値のペアを追加
+        /// </summary>
+        public void Add( KeyValuePair<T1, List<T2>> item )
+        {
+            ( m_dic as IDictionary<T1, List<T2>> ).Add( item );
+        }
+
+        /// <summary>
+        /// すべてのキーと値を削除
+        /// </summary>
+        public void Clear()
+        {
+            m_dic.Clear();
+        }
+
+        /// <summary>
+        /// 指定したキーと値のペアが含まれているかどうか
+        /// </summary>
+        public bool Contains( KeyValuePair<T1, List<T2>> item )
+        {
+            return ( m_dic as IDictionary<T1, List<T2>> ).Contains( item );
+        }
+
+        /// <summary>
+        /// 指定したキーが含まれているかどうか
+        /// </summary>
+        public bool ContainsKey( T1 key )
+        {
+            return m_dic.ContainsKey( key );
+        }
+
+        /// <summary>
+        /// 配列にコピー
+        /// </summary>
+        public void CopyTo( KeyValuePair<T1, List<T2>>[] array, int arrayIndex )
+        {
+            ( m_dic as IDictionary<T1, List<T2>> ).CopyTo( array, arrayIndex );
+        }
+
+        /// <summary>
+        /// 反復処理する列挙子を返す
+        /// </summary>
+        public IEnumerator<KeyValuePair<T1, List<T2>>> GetEnumerator()
+        {
+            return m_dic.GetEnumerator();
+        }
+
+        /// <summary>
+        /// 指定したキーの値を削除
+        /// </summary>
+        public bool Remove( T1 key )
+        {
+            return m_dic.Remove( key );
+        }
+
+        /// <summary>
+        /// 指定したキーと値のペアを削除
+        /// </summary>
+        public bool Remove( KeyValuePair<T1, List<T2>> item )
+        {
+            return ( m_dic as IDictionary<T1, List<T2>> ).Remove( item );
+        }
+
+        /// <summary>
+        /// 指定したキーの値を取得
+        /// </summary>
+        public bool TryGetValue( T1 key, out List<T2> value )
+        {
+            return m_dic.TryGetValue( key, out value );
+        }
+
+        /// <summary>
+        /// 反復処理する列挙子を返す
+        /// </summary>
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return m_dic.GetEnumerator();
         }
     }
 }

@@ -5,8 +5,7 @@ namespace Umeng
         Object,
         String,
         Number,
-        NullValue,
         Boolean,
-        None,
+        NullValue,
     }
 }

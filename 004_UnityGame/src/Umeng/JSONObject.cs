@@ -77,6 +77,14 @@ namespace Umeng
 
         public override JSONNodeType Tag { get { return JSONNodeType.Object; } }
         public override bool IsObject { get { return true; } }
+
+        /// <summary>
+        /// Enumerates the KeyValuePair&lt;string, JSONNode&gt; entries in the dictionary's order.
+        /// </summary>
+        public IEnumerator GetEnumerator()
+        {
+            return m_Dict.GetEnumerator();
+        }
     } // End of JSONObject
 
     public class JSONString : JSONNode

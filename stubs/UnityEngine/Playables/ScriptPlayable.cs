@@ -24,5 +24,7 @@ namespace UnityEngine.Playables
         public PlayableGraph GetGraph() => _Playable.GetGraph();
 
         public static implicit operator Playable(ScriptPlayable<T> playable) => playable._Playable;
+
+        public static explicit operator ScriptPlayable<T>(Playable playable) => new ScriptPlayable<T> { _Playable = playable };
     }
 }

@@ -9,7 +9,7 @@ namespace UnityGame.Core
 	{
 		protected static T Get<T>() where T : SoundSystem
 		{
-			return null;
+			return FindObjectOfType<T>();
 		}
 	}
 }

@@ -25,5 +25,46 @@ namespace UnityGame.Touch
 		/// Emits the end position.
 		/// </summary>
 		private Subject<Vector3> _StreamDragEnd;
+
+		//-------------------------------------------------------------
+		// メソッド
+		//-------------------------------------------------------------
+		public System.IObservable<Vector3> OnDragStart()
+		{
+			return _StreamDragStart ?? (_StreamDragStart = new Subject<Vector3>());
+		}
+
+		public System.IObservable<Vector3> OnDrag()
+		{
+			return _StreamDrag ?? (_StreamDrag = new Subject<Vector3>());
+		}
+
+		public System.IObservable<Vector3> OnDragEnd()
+		{
+			return _StreamDragEnd ?? (_StreamDragEnd = new Subject<Vector3>());
+		}
+
+		private void Update()
+		{
+			if (Input.GetMouseButtonDown(0)) {
+				_StreamDragStart?.OnNext(DragPosition());
+			}
+			else if (Input.GetMouseButton(0)) {
+				_StreamDrag?.OnNext(DragPosition());
+			}
+			else if (Input.GetMouseButtonUp(0)) {
+				_StreamDragEnd?.OnNext(DragPosition());
+			}
+		}
+
+		/// <summary>
+		/// The pointer in the world, at the depth of this object.
+		/// </summary>
+		private Vector3 DragPosition()
+		{
+			var screen = Input.mousePosition;
+			screen.z = Camera.main.WorldToScreenPoint(transform.position).z;
+			return Camera.main.ScreenToWorldPoint(screen);
+		}
 	}
 }

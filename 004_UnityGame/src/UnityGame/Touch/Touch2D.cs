@@ -19,5 +19,33 @@ namespace UnityGame.Touch
 		/// Stream behind OnTouchUp.
 		/// </summary>
 		private Subject<Vector3> _StreamTouchUp;
+
+		//-------------------------------------------------------------
+		// メソッド
+		//-------------------------------------------------------------
+		public System.IObservable<Vector3> OnTouchDown()
+		{
+			return _StreamTouchDown ?? (_StreamTouchDown = new Subject<Vector3>());
+		}
+
+		public System.IObservable<Vector3> OnTouchUp()
+		{
+			return _StreamTouchUp ?? (_StreamTouchUp = new Subject<Vector3>());
+		}
+
+		private void OnMouseDown()
+		{
+			_StreamTouchDown?.OnNext(TouchPosition());
+		}
+
+		private void OnMouseUp()
+		{
+			_StreamTouchUp?.OnNext(TouchPosition());
+		}
+
+		private static Vector3 TouchPosition()
+		{
+			return Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		}
 	}
 }

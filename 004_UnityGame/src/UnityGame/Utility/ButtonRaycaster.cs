@@ -19,5 +19,45 @@ namespace UnityGame.Utility
             get { return Button; }
             set { Button = value; }
         }
+
+        public void OnPointerDown(PointerEventData eventData)
+        {
+            TargetButton.OnPointerDown(eventData);
+        }
+
+        public void OnPointerUp(PointerEventData eventData)
+        {
+            TargetButton.OnPointerUp(eventData);
+        }
+
+        public void OnPointerClick(PointerEventData eventData)
+        {
+            TargetButton.OnPointerClick(eventData);
+        }
+
+        public void OnPointerEnter(PointerEventData eventData)
+        {
+            TargetButton.OnPointerEnter(eventData);
+        }
+
+        public void OnPointerExit(PointerEventData eventData)
+        {
+            TargetButton.OnPointerExit(eventData);
+        }
+
+        public void OnSelect(BaseEventData eventData)
+        {
+            TargetButton.OnSelect(eventData);
+        }
+
+        public void OnDeselect(BaseEventData eventData)
+        {
+            TargetButton.OnDeselect(eventData);
+        }
+
+        public void OnSubmit(BaseEventData eventData)
+        {
+            TargetButton.OnSubmit(eventData);
+        }
     } // End of Class
 }

@@ -23,5 +23,22 @@ namespace UnityGame.App.Action
         [SerializeField]
         GameObject _PrefabDataStageManager = null;
         
+        /// <summary>
+        /// The managers live across scenes, so only the first setter makes them.
+        /// </summary>
+        private static bool _IsSet;
+
+        private void Awake()
+        {
+            if (_IsSet)
+            {
+                return;
+            }
+            _IsSet = true;
+            foreach (var prefab in new[] { _PrefabSaveManager, _PrefabSoundManager, _PrefabUIManager, _PrefabTextData, _PrefabFadeManager, _PrefabSceneManager, _PrefabDataStageManager })
+            {
+                DontDestroyOnLoad(Instantiate(prefab));
+            }
+        }
     }
 }

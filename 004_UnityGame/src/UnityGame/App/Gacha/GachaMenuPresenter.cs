@@ -22,5 +22,20 @@ namespace UnityGame.App.Gacha
 		/// Emits the chosen number of draws to the subscribers.
 		/// </summary>
 		private Subject<int> _Stream;
+
+		private void Awake()
+		{
+			_Stream = new Subject<int>();
+			_BtnGacha1.onClick.AddListener(() => _Stream.OnNext(1));
+			_BtnGacha10.onClick.AddListener(() => _Stream.OnNext(10));
+		}
+
+		/// <summary>
+		/// Draw count stream.
+		/// </summary>
+		public System.IObservable<int> OnStream()
+		{
+			return _Stream;
+		}
 	}
 }

@@ -15,5 +15,23 @@ namespace UnityGame.App.Gacha
 		private GameObject _PrefabConnectionManager;
 		[SerializeField]
 		private GameObject _PrefabTimeManager;
+
+		/// <summary>
+		/// マネージャーはシーンをまたいで残るので、最初の一度だけ作る.
+		/// </summary>
+		private static bool _IsSet;
+
+		private void Awake()
+		{
+			if (_IsSet)
+			{
+				return;
+			}
+			_IsSet = true;
+			foreach (var prefab in new[] { _PrefabApiManager, _PrefabConnectionManager, _PrefabTimeManager })
+			{
+				DontDestroyOnLoad(Instantiate(prefab));
+			}
+		}
 	}
 }

@@ -9,5 +9,13 @@ namespace UnityGame.App.Manager
 		/// The value that is returned through the interface.
 		/// </summary>
 		private int Id;
+
+		/// <summary>
+		/// Returns the id of this instance.
+		/// </summary>
+		public int GetID()
+		{
+			return Id;
+		}
 	}
 }

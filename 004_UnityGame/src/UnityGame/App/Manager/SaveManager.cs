@@ -257,5 +257,24 @@ namespace UnityGame.App.Manager {
         private ReactiveProperty<int> _StreamTicketGold;
         private ReactiveProperty<int> _StreamTicketPlatinum;
         private ReactiveProperty<int> _StreamRaphaelMedal;
+
+        /// <summary>
+        /// Creates a new SaveData with every part, and the ticket streams seeded with its counts.
+        /// </summary>
+        protected override void CreateAppData() {
+            _SaveData = new SaveData {
+                Config = new ConfigData(),
+                Game = new GameData(),
+                Gacha = new GachaData(),
+                Bonus = new BonusData(),
+                LoginBonus = new LoginBonusData(),
+                Campaign = new CampaignData(),
+                Ad = new AdData(),
+            };
+            _StreamTicketNormal = new ReactiveProperty<int>(Gacha.TicketNormal);
+            _StreamTicketGold = new ReactiveProperty<int>(Gacha.TicketGold);
+            _StreamTicketPlatinum = new ReactiveProperty<int>(Gacha.TicketPlatinum);
+            _StreamRaphaelMedal = new ReactiveProperty<int>(Gacha.RaphaelMedal);
+        }
     }
 }

@@ -106,5 +106,25 @@ namespace UnityGame.App.Manager
 		}
 
 		private bool _Mute;
+
+		/// <summary>
+		/// Mute は保存された設定から読む.
+		/// </summary>
+		private void Awake()
+		{
+			Mute = PlayerPrefs.GetInt(KeyMute, 0) == 1;
+		}
+
+		/// <summary>
+		/// ミュートでなければ AudioSource で Se を鳴らす.
+		/// </summary>
+		public void PlaySe(Se se)
+		{
+			if (Mute)
+			{
+				return;
+			}
+			GetComponent<AudioSource>().PlayOneShot(Resources.Load<AudioClip>(se.ToString()));
+		}
 	}
 }

@@ -10,5 +10,16 @@ namespace UnityGame.App.Sample
 	{
 		/// <summary>_stream score.</summary>
 		private Subject<int> _StreamScore;
+
+		private void Awake()
+		{
+			_StreamScore = new Subject<int>();
+		}
+
+		/// <summary>Score stream.</summary>
+		public System.IObservable<int> GetScore()
+		{
+			return _StreamScore;
+		}
 	}
 }

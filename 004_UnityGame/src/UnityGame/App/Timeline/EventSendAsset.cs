@@ -18,5 +18,18 @@ namespace UnityGame.App.Timeline
 		/// <summary>対象エネミー.</summary>
 		[SerializeField]
 		private ExposedReference<GameObject> _Event;
+
+		//-------------------------------------------------------------
+		// 公開関数
+		//-------------------------------------------------------------
+		/// <summary>
+		/// プレイアブル生成.
+		/// </summary>
+		public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+		{
+			var playable = ScriptPlayable<EventSend>.Create(graph);
+			playable.GetBehaviour().Event = _Event.Resolve(graph.GetResolver());
+			return playable;
+		}
 	}
 }

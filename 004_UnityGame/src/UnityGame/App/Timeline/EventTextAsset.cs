@@ -34,6 +34,24 @@ namespace UnityGame.App.Timeline
 		/// </summary>
 		[SerializeField]
 		private float _Speed;
+
+		//-------------------------------------------------------------
+		// 公開関数
+		//-------------------------------------------------------------
+		/// <summary>
+		/// プレイアブル生成.
+		/// </summary>
+		public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+		{
+			var playable = ScriptPlayable<EventText>.Create(graph);
+			var behaviour = playable.GetBehaviour();
+			behaviour.Director = owner.GetComponent<PlayableDirector>();
+			behaviour.Event = _Event.Resolve(graph.GetResolver());
+			behaviour.TextId = _TextId;
+			behaviour.StopType = _StopType;
+			behaviour.Speed = _Speed;
+			return playable;
+		}
 	}
 
 	/// <summary>ストップタイプ.</summary>

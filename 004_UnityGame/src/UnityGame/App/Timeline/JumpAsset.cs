@@ -36,5 +36,20 @@ namespace UnityGame.App.Timeline
 		//-------------------------------------------------------------
 		[SerializeField]
 		private Parameter _Parameter;
+
+		//-------------------------------------------------------------
+		// 公開関数
+		//-------------------------------------------------------------
+		/// <summary>
+		/// プレイアブル生成.
+		/// </summary>
+		public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
+		{
+			var playable = ScriptPlayable<Jump>.Create(graph);
+			var behaviour = playable.GetBehaviour();
+			behaviour.Parameter = _Parameter;
+			behaviour.Graph = graph;
+			return playable;
+		}
 	}
 }

@@ -17,5 +17,19 @@ namespace UnityGame.Core.Effect
 		/// Prefab for the pooled effects; it cannot be changed after construction.
 		/// </summary>
 		private readonly GameObject _Prefab;
+
+		public EffectPool(Transform parent, GameObject prefab)
+		{
+			_ParenTransform = parent;
+			_Prefab = prefab;
+		}
+
+		/// <summary>
+		/// プレハブを親の下に複製する.
+		/// </summary>
+		protected override EffectBase CreateInstance()
+		{
+			return Object.Instantiate(_Prefab, _ParenTransform).GetComponent<EffectBase>();
+		}
 	}
 }

@@ -9,7 +9,7 @@ namespace UnityGame.Core.Effect
 	{
 		protected static T Get<T>() where T : EffectSystem
 		{
-			return null;
+			return FindObjectOfType<T>();
 		}
 	}
 }

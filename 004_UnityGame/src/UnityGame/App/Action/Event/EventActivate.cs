@@ -32,5 +32,17 @@ namespace UnityGame.App.Action.Event
 		
 		[SerializeField]
 		List<Target> _Targets = new List<Target>();
+
+		public void OnReceive()
+		{
+			foreach (var obj in _GameObjects)
+			{
+				obj.SetActive(_Value);
+			}
+			foreach (var target in _Targets)
+			{
+				target._GameObject.SetActive(target._Value);
+			}
+		}
 	}
 }

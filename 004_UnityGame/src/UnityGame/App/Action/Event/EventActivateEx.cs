@@ -26,5 +26,15 @@ namespace UnityGame.App.Action.Event
 
 		[SerializeField] List<Target> _TargetList = new List<Target>();
 		
+		public void OnReceive()
+		{
+			foreach (var target in _TargetList)
+			{
+				foreach (var obj in target._Targets)
+				{
+					obj.SetActive(target._Value);
+				}
+			}
+		}
 	}
 }

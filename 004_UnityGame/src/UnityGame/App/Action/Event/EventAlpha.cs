@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 namespace UnityGame.App.Action.Event
@@ -26,5 +27,12 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		float _Sec = 0.5f;
 
+		public void OnReceive()
+		{
+			foreach (var go in _GameObjects)
+			{
+				go.GetComponent<SpriteRenderer>().DOFade(_Alpha, _Sec);
+			}
+		}
     }
 }

@@ -17,5 +17,19 @@ namespace UnityGame.App.Action.Event
 		[SerializeField] string		_Name		= null;		// 変数名
 		[SerializeField] bool		_Value		= false;	// 値
 
+		/// <summary>
+		/// 受け取り：設定されたアニメーターの変数に値を設定
+		/// </summary>
+		public void OnReceive()
+		{
+			if (_Anim != null)
+			{
+				_Anim.SetBool(_Name, _Value);
+			}
+			if (_GameObject != null)
+			{
+				_GameObject.GetComponent<Animator>().SetBool(_Name, _Value);
+			}
+		}
 	}
 }

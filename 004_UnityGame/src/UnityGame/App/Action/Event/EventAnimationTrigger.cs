@@ -15,6 +15,19 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField] string _Name = null;       // 変数名
         
-
+        /// <summary>
+        /// 受け取り：設定されたアニメーターのトリガーを発動
+        /// </summary>
+        public void OnReceive()
+        {
+            if (_Anim != null)
+            {
+                _Anim.SetTrigger(_Name);
+            }
+            if (_GameObject != null)
+            {
+                _GameObject.GetComponent<Animator>().SetTrigger(_Name);
+            }
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
+using DG.Tweening;
 using UnityEngine;
+using UnityStandardAssets.ImageEffects;
 
 namespace UnityGame.App.Action.Event
 {
@@ -19,5 +21,15 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField] float _Sec = 1f;
 
+        /// <summary>
+        /// 受け取り：メインカメラのぼかしに値を設定（半径は _Sec かけて変化）
+        /// </summary>
+        public void OnReceive()
+        {
+            var blur = Camera.main.GetComponent<BlurOptimized>();
+            blur.downsample = _Downsample;
+            blur.blurIterations = _BlurIterations;
+            DOTween.To(() => blur.blurSize, v => blur.blurSize = v, _BlurSize, _Sec);
+        }
     }
 }

@@ -15,5 +15,9 @@ namespace UnityGame.App.Action.Event
         [SerializeField]
         UnityEvent _Event = new UnityEvent();
 
+        public void OnReceive()
+        {
+            _Event.Invoke();
+        }
     }
 }

@@ -35,5 +35,14 @@ namespace UnityGame.App.Action.Event
         /// 発動完了フラグ
         /// </summary>
         bool _IsComplete = false;
+
+        public void OnReceive()
+        {
+            if (_IsComplete) return;
+            _IsComplete = true;
+            var camera = Camera.main.transform;
+            var pos = _IsRelative ? camera.position + (Vector3)_MovePos : new Vector3(_MovePos.x, _MovePos.y, camera.position.z);
+            camera.DOMove(pos, _Sec).SetEase(_Ease).OnComplete(() => IReceiveMessage.Send(_CompleteAct));
+        }
     }
 }

@@ -17,5 +17,13 @@ namespace UnityGame.App.Action.Event
 
 		[SerializeField]
 		string		_Name = Layer.Default;
+
+		public void OnReceive()
+		{
+			foreach (var obj in _GameObjects)
+			{
+				obj.layer = LayerMask.NameToLayer(_Name);
+			}
+		}
     }
 }

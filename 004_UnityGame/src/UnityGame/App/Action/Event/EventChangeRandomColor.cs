@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
+using Random = UnityEngine.Random;
 
 namespace UnityGame.App.Action.Event
 {
@@ -36,5 +38,34 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         float							_Timer;//タイマー
 
+        /// <summary>
+        /// 受け取り：色変更を開始
+        /// </summary>
+        public void OnReceive()
+        {
+            IReceiveMessage.Send(_StartAct);
+            StartCoroutine(ChangeColor());
+        }
+
+        /// <summary>
+        /// _Interval ごとにランダムな色へ変更し、_MaxTimer で完了（ループ時は終わらない）
+        /// </summary>
+        IEnumerator ChangeColor()
+        {
+            if (_IsSetUp)
+            {
+                _Timer = 0f;
+            }
+            while (_IsLoop || _Timer < _MaxTimer)
+            {
+                foreach (var sprite in _ReqSprites)
+                {
+                    sprite.color = new Color(Random.value, Random.value, Random.value);
+                }
+                yield return new WaitForSeconds(_Interval);
+                _Timer += _Interval;
+            }
+            IReceiveMessage.Send(_CompleteAct);
+        }
     }
 }

@@ -37,5 +37,25 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         private int _Order = 0;
 
+        /// <summary>
+        /// 受け取り：ソートレイヤーとソート順を変更
+        /// </summary>
+        public void OnReceive()
+        {
+            foreach (var obj in _GameObjects)
+            {
+                SetSorting(obj.GetComponent<Renderer>());
+            }
+            foreach (var sprite in _SpriteRenderers)
+            {
+                SetSorting(sprite);
+            }
+        }
+
+        void SetSorting(Renderer renderer)
+        {
+            renderer.sortingLayerName = _LayerNamer;
+            renderer.sortingOrder = _Order;
+        }
     }
 }

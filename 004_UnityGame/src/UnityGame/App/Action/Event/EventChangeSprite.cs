@@ -20,5 +20,20 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField]
         Sprite _Sprite = null;
+
+        /// <summary>
+        /// 受け取り：対象のスプライトを変更
+        /// </summary>
+        public void OnReceive()
+        {
+            foreach (var obj in _GameObjects)
+            {
+                obj.GetComponent<SpriteRenderer>().sprite = _Sprite;
+            }
+            foreach (var sprite in _SpriteRenderers)
+            {
+                sprite.sprite = _Sprite;
+            }
+        }
     }
 }

@@ -26,5 +26,26 @@ namespace UnityGame.App.Action.Event
 
 		[SerializeField]
 		int _Order = 1;
+
+		/// <summary>
+		/// The renderer's sorting layer and order when this woke, for _IsOrigin.
+		/// </summary>
+		string _OriginLayerName;
+		int _OriginOrder;
+
+		void Awake()
+		{
+			_OriginLayerName = _Sprite.sortingLayerName;
+			_OriginOrder = _Sprite.sortingOrder;
+		}
+
+		/// <summary>
+		/// 受け取り：ソートレイヤーを変更（_IsOrigin なら元に戻す）
+		/// </summary>
+		public void OnReceive()
+		{
+			_Sprite.sortingLayerName = _IsOrigin ? _OriginLayerName : _LayerName;
+			_Sprite.sortingOrder = _IsOrigin ? _OriginOrder : _Order;
+		}
 	}
 }

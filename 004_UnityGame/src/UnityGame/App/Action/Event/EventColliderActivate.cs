@@ -25,5 +25,22 @@ namespace UnityGame.App.Action.Event
 
 		[SerializeField] List< Data > _Target = new List<Data>();
 
+		/// <summary>
+		/// 受け取り：コライダーの有効／無効を設定
+		/// </summary>
+		public void OnReceive()
+		{
+			foreach (var data in _Target)
+			{
+				if (data._Coll != null)
+				{
+					data._Coll.enabled = data._Value;
+				}
+				foreach (var coll in data._Colls)
+				{
+					coll.enabled = data._Value;
+				}
+			}
+		}
 	}
 }

@@ -26,5 +26,22 @@ namespace UnityGame.App.Action.Event
 		
 		[SerializeField] List< Data > _Target = new List<Data>();
 
+		/// <summary>
+		/// 受け取り：コライダーのオフセットを変更
+		/// </summary>
+		public void OnReceive()
+		{
+			foreach (var data in _Target)
+			{
+				if (data._Coll != null)
+				{
+					data._Coll.offset = data._Offset;
+				}
+				foreach (var coll in data._Colls)
+				{
+					coll.offset = data._Offset;
+				}
+			}
+		}
     }
 }

@@ -46,5 +46,42 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		List<Circle> _CircleColl = new List<Circle>();
 
+		/// <summary>
+		/// 受け取り：ボックスと円のコライダーのオフセットとサイズを変更
+		/// </summary>
+		public void OnReceive()
+		{
+			foreach (var box in _BoxColl)
+			{
+				foreach (var coll in Colliders(box._Coll, box._Colls))
+				{
+					coll.offset = box._Offset;
+					coll.size = box._Size;
+				}
+			}
+			foreach (var circle in _CircleColl)
+			{
+				foreach (var coll in Colliders(circle._Coll, circle._Colls))
+				{
+					coll.offset = circle._Offset;
+					coll.radius = circle._Radius;
+				}
+			}
+		}
+
+		/// <summary>
+		/// 単体（設定時）とリストのコライダー
+		/// </summary>
+		static IEnumerable<T> Colliders<T>(T coll, List<T> colls) where T : Collider2D
+		{
+			if (coll != null)
+			{
+				yield return coll;
+			}
+			foreach (var c in colls)
+			{
+				yield return c;
+			}
+		}
 	}
 }

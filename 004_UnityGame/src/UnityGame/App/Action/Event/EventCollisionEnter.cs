@@ -25,6 +25,12 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		bool					Once = false;
 		
+		void OnCollisionEnter2D(Collision2D collision)
+		{
+			if (!enabled || !collision.gameObject.CompareTag(_Tag)) return;
+			enabled = !Once;
+			IReceiveMessage.Send(_Target);
+		}
 
 	}
 }

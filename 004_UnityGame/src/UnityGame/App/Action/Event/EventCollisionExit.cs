@@ -21,6 +21,12 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		bool					Once = false;
 		
+		void OnCollisionExit2D(Collision2D collision)
+		{
+			if (!enabled || !collision.gameObject.CompareTag(_Tag)) return;
+			enabled = !Once;
+			IReceiveMessage.Send(_Target);
+		}
 
 	}
 }

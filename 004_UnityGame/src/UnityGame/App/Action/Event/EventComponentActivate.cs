@@ -21,5 +21,16 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		bool			_Value = true;
 
+		public void OnReceive()
+		{
+			foreach (var obj in _GameObjects)
+			{
+				switch (obj.GetComponent(_ClassName))
+				{
+					case Behaviour behaviour: behaviour.enabled = _Value; break;
+					case Renderer renderer: renderer.enabled = _Value; break;
+				}
+			}
+		}
     }
 }

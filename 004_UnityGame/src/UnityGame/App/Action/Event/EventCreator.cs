@@ -19,6 +19,10 @@ namespace UnityGame.App.Action.Event
         [SerializeField]
         Vector2 _Offset = new Vector2(0, 0);//位置の補正
         
+        public void OnReceive()
+        {
+            Instantiate(_Original, transform.position + (Vector3)_Offset, _Original.transform.rotation);
+        }
 
     }
 }

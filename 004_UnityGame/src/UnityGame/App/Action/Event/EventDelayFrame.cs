@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -18,5 +19,18 @@ namespace UnityGame.App.Action.Event
         [SerializeField]
         int                _Delay = 0;
         
+        public void OnReceive()
+        {
+            StartCoroutine(Delay());
+        }
+
+        IEnumerator Delay()
+        {
+            for (var i = 0; i < _Delay; i++)
+            {
+                yield return null;
+            }
+            IReceiveMessage.Send(_GameObjects);
+        }
     }
 }

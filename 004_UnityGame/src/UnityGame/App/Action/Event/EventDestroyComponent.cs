@@ -17,5 +17,13 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField]
         private string _ClassName = null;
+
+        public void OnReceive()
+        {
+            foreach (var target in _Target)
+            {
+                Destroy(target.GetComponent(_ClassName));
+            }
+        }
     }
 }

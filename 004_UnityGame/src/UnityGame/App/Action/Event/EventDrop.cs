@@ -20,5 +20,22 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField]
         float _GravityScale;//The speed of fall
+
+        /// <summary>
+        /// 受け取り：重力で落下させる
+        /// </summary>
+        public void OnReceive()
+        {
+            var rigid = GetComponent<Rigidbody2D>();
+            rigid.bodyType = RigidbodyType2D.Dynamic;
+            rigid.gravityScale = _GravityScale;
+            if (_IsHideCollider)
+            {
+                foreach (var coll in GetComponents<Collider2D>())
+                {
+                    coll.enabled = false;
+                }
+            }
+        }
     }
 }

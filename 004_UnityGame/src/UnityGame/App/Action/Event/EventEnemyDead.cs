@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.EventSystems;
 
 namespace UnityGame.App.Action.Event
 {
@@ -20,5 +21,17 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         List<GameObject> _Enemy = new List<GameObject>();
 
+        /// <summary>
+        /// Tells every enemy on the stage (tagged Enemy) whether it can now be killed.
+        /// </summary>
+        public void OnReceive()
+        {
+            _Enemy.Clear();
+            _Enemy.AddRange(GameObject.FindGameObjectsWithTag(Tag.Enemy));
+            foreach (var enemy in _Enemy)
+            {
+                ExecuteEvents.Execute<IRecieverCustomMessage>(enemy, null, (handler, _) => handler.OnReceiveCustom(_IsDead));
+            }
+        }
     }
 }

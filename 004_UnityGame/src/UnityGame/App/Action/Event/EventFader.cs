@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 namespace UnityGame.App.Action.Event
@@ -33,7 +34,20 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		float			_Sec = 1f;
 
-		
-
+		/// <summary>
+		/// Out: the colour comes in from clear to opaque; In: it clears from opaque.
+		/// </summary>
+		public void OnReceive()
+		{
+			bool isOut = _Mode == Mode.BlackOut || _Mode == Mode.WhiteOut;
+			var color = _Mode == Mode.WhiteOut || _Mode == Mode.WhiteIn ? Color.white : Color.black;
+			color.a = isOut ? 0f : 1f;
+			foreach (var go in _GameObjects)
+			{
+				var sprite = go.GetComponent<SpriteRenderer>();
+				sprite.color = color;
+				sprite.DOFade(isOut ? 1f : 0f, _Sec);
+			}
+		}
 	}
 }

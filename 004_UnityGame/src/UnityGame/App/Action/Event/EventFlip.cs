@@ -21,5 +21,16 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		bool					_FlipY = false;
 
+		/// <summary>
+		/// 受け取り：反転フラグを設定
+		/// </summary>
+		public void OnReceive()
+		{
+			foreach (var sprite in _Sprite)
+			{
+				sprite.flipX = _FlipX;
+				sprite.flipY = _FlipY;
+			}
+		}
 	}
 }

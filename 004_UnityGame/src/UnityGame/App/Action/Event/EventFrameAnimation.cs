@@ -82,5 +82,76 @@ namespace UnityGame.App.Action.Event
 
         #endregion
 
+
+        #region [unity method]
+
+        /// <summary>
+        /// Keeps where and how large the frame is seen, then folds it into the effect point.
+        /// </summary>
+        void Awake()
+        {
+            _DefaultPos = transform.position;
+            _DefaultScale = transform.localScale;
+            transform.position = _StartTrans.position;
+            transform.localScale = _DefaultScale * ScaleMin;
+        }
+
+        /// <summary>
+        /// Without _IsEvent the frame shows itself; otherwise it waits for a message.
+        /// </summary>
+        void Start()
+        {
+            if (!_IsEvent) Show();
+        }
+
+        #endregion
+
+
+        #region [public method]
+
+        /// <summary>
+        /// Shows the frame; once shown, hides it again when _IsHide.
+        /// </summary>
+        public void OnReceive()
+        {
+            if (IsPlaying) return;
+            if (!_IsShow) Show();
+            else if (_IsHide) Hide();
+        }
+
+        #endregion
+
+
+        #region [private method]
+
+        void Show()
+        {
+            _IsShow = true;
+            Play(_DefaultPos, _DefaultScale, _ShowStartMessage, _ShowFinishMessage);
+        }
+
+        void Hide()
+        {
+            _IsShow = false;
+            Play(_StartTrans.position, _DefaultScale * ScaleMin, _HideStartMessage, _HideFinishMessage);
+        }
+
+        /// <summary>
+        /// Moves and scales the frame over Sec, sending the start list now and the finish list at the end.
+        /// </summary>
+        void Play(Vector3 pos, Vector3 scale, List<GameObject> startMessage, List<GameObject> finishMessage)
+        {
+            IsPlaying = true;
+            IReceiveMessage.Send(startMessage);
+            transform.DOMove(pos, Sec);
+            transform.DOScale(scale, Sec).OnComplete(() =>
+            {
+                IsPlaying = false;
+                IReceiveMessage.Send(finishMessage);
+            });
+        }
+
+        #endregion
+
     }
 }

@@ -75,5 +75,59 @@ namespace UnityGame.App.Action.Event
 
         #endregion
 
+
+        #region [unity method]
+
+        /// <summary>
+        /// Keeps the two points and the character's size, then folds the character into the start point.
+        /// </summary>
+        void Awake()
+        {
+            _StartPos = _StartTrans.position;
+            _MovePos = _MoveTrans.position;
+            _DefaultScale = _Target.transform.localScale;
+            _Target.transform.position = _StartPos;
+            _Target.transform.localScale = _DefaultScale * ScaleMin;
+        }
+
+        #endregion
+
+
+        #region [public method]
+
+        /// <summary>
+        /// Shows the character when hidden, hides it when shown; ignored while it moves.
+        /// </summary>
+        public void OnReceive()
+        {
+            if (IsPlaying) return;
+            if (IsShow) Play(_StartPos, _DefaultScale * ScaleMin, HideStartAct, HideCompleteAct);
+            else Play(_MovePos, _DefaultScale, ShowStartAct, ShowCompleteAct);
+            IsShow = !IsShow;
+        }
+
+        #endregion
+
+
+        #region [private method]
+
+        /// <summary>
+        /// Moves and scales the character over MoveSec, sending the start list now and the complete list at the end.
+        /// </summary>
+        void Play(Vector2 pos, Vector3 scale, List<GameObject> startAct, List<GameObject> completeAct)
+        {
+            var trans = _Target.transform;
+            IsPlaying = true;
+            IReceiveMessage.Send(startAct);
+            trans.DOMove(new Vector3(pos.x, pos.y, trans.position.z), MoveSec);
+            trans.DOScale(scale, MoveSec).OnComplete(() =>
+            {
+                IsPlaying = false;
+                IReceiveMessage.Send(completeAct);
+            });
+        }
+
+        #endregion
+
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -89,5 +90,34 @@ namespace UnityGame.App.Action.Event
 		/// 発動完了フラグ
 		/// </summary>
 		bool		_IsComplete = false;
+
+		/// <summary>
+		/// Starts generating once: _Sec before the first, _Delay between them; _Limit caps the
+		/// copies alive at a time, _MaxLimit all the copies made.
+		/// </summary>
+		public void OnReceive()
+		{
+			if (_IsComplete) return;
+			_IsComplete = true;
+			StartCoroutine(Generate());
+		}
+
+		IEnumerator Generate()
+		{
+			yield return new WaitForSeconds(_Sec);
+			do
+			{
+				if (_List.FindAll(obj => obj != null).Count < _Limit) Create();
+				yield return new WaitForSeconds(_Delay);
+			}
+			while (_Type == Type.Timer && _List.Count < _MaxLimit);
+		}
+
+		void Create()
+		{
+			var point = _TransType == TransType.Order ? _Transform[_Index] : _Transform[UnityEngine.Random.Range(0, _Transform.Count)];
+			_Index = (_Index + 1) % _Transform.Count;
+			_List.Add(Instantiate(_Prefab, point.position, point.rotation, _Parent == null ? null : _Parent.transform));
+		}
 	}
 }

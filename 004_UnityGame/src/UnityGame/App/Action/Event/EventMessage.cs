@@ -14,5 +14,9 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		List<GameObject> _GameObjects = new List<GameObject>();
 		
+		public void OnReceive()
+		{
+			IReceiveMessage.Send(_GameObjects);
+		}
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 namespace UnityGame.App.Action.Event
@@ -23,5 +24,15 @@ namespace UnityGame.App.Action.Event
         /// Y軸の向きをXに合わせる
         /// </summary>
         bool _IsDirAdjust = false;
+
+        public void OnReceive()
+        {
+            foreach (var go in _GameObjects)
+            {
+                var amount = _Amount;
+                if (_IsDirAdjust && go.transform.right.x < 0) amount.x = -amount.x;
+                go.transform.DOMove(amount, _Sec).SetRelative();
+            }
+        }
     }
 }

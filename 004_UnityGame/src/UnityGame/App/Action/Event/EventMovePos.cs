@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 namespace UnityGame.App.Action.Event
@@ -26,6 +27,14 @@ namespace UnityGame.App.Action.Event
         [SerializeField]
         float _Sec = 1;  //移動にかかる時間
 
+		public void OnReceive()
+		{
+			Vector3 pos = _Target != null ? _Target.transform.position : (Vector3)_Pos;
+			foreach (var go in _GameObjects)
+			{
+				go.transform.DOMove(new Vector3(pos.x, pos.y, go.transform.position.z), _Sec);
+			}
+		}
 	}
 
 }

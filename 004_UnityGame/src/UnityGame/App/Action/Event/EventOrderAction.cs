@@ -17,5 +17,12 @@ namespace UnityGame.App.Action.Event {
         /// scene.
         /// </summary>
         private int _Index = 0;
+
+        public void OnReceive()
+        {
+            if (_Index >= _Actions.Count) return;
+            IReceiveMessage.Send(new[] { _Actions[_Index] });
+            _Index++;
+        }
     }
 }

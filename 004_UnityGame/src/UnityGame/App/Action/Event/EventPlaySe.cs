@@ -10,5 +10,10 @@ namespace UnityGame.App.Action.Event {
     {
         [SerializeField]
         private SoundManager.Se _Se;
+
+        public void OnReceive()
+        {
+            SoundManager.Instance.PlaySe(_Se);
+        }
     }
 }

@@ -16,5 +16,20 @@ namespace UnityGame.App.Action.Event {
         /// use.
         /// </summary>
         private List<int> _RandomNum;
+
+        /// <summary>
+        /// Picks one of the actions not yet picked; once all have been picked, they all come back.
+        /// </summary>
+        public void OnReceive()
+        {
+            if (_RandomNum == null || _RandomNum.Count == 0)
+            {
+                _RandomNum = new List<int>();
+                for (var i = 0; i < _Action.Count; i++) _RandomNum.Add(i);
+            }
+            var pick = Random.Range(0, _RandomNum.Count);
+            IReceiveMessage.Send(new[] { _Action[_RandomNum[pick]] });
+            _RandomNum.RemoveAt(pick);
+        }
     }
 }

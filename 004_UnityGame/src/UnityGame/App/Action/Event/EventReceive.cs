@@ -1,4 +1,5 @@
 namespace UnityGame.App.Action.Event {
+    using System.Collections;
     using System.Collections.Generic;
     using UnityEngine;
 
@@ -15,5 +16,18 @@ namespace UnityGame.App.Action.Event {
         /// Not serialized, so every load starts it as false.
         /// </summary>
         private bool _IsComplete = default;
+
+        public void OnReceive()
+        {
+            if (_IsComplete) return;
+            _IsComplete = true;
+            StartCoroutine(Receive());
+        }
+
+        private IEnumerator Receive()
+        {
+            yield return new WaitForSeconds(_Delay);
+            IReceiveMessage.Send(_Target);
+        }
     }
 }

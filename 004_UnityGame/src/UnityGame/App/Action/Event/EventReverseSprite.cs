@@ -22,5 +22,26 @@ namespace UnityGame.App.Action.Event {
         private int BackOrder;
         private string FrontLayerName;
         private string BackLayerName;
+
+        private void Awake()
+        {
+            FrontOrder = _Front.sortingOrder;
+            BackOrder = _Back.sortingOrder;
+            FrontLayerName = _Front.sortingLayerName;
+            BackLayerName = _Back.sortingLayerName;
+        }
+
+        /// <summary>
+        /// Swaps the two renderers' sorting, so the back is drawn over the front; IsHide also hides
+        /// the front.
+        /// </summary>
+        public void OnReceive()
+        {
+            _Front.sortingLayerName = BackLayerName;
+            _Front.sortingOrder = BackOrder;
+            _Back.sortingLayerName = FrontLayerName;
+            _Back.sortingOrder = FrontOrder;
+            _Front.enabled = !IsHide;
+        }
     }
 }

@@ -31,5 +31,35 @@ namespace UnityGame.App.Action.Event {
 
         [SerializeField]
         private List<Target> _Target = default;
+
+        public void OnReceive()
+        {
+            foreach (var target in _Target)
+            {
+                foreach (var rigid in Bodies(target))
+                {
+                    rigid.bodyType = target._BodyType;
+                    rigid.mass = target._Mass;
+                    rigid.drag = target._Drag;
+                    rigid.angularDrag = target._AngularDrag;
+                    rigid.gravityScale = target._GravityScale;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The entry's single body, when set, and its list.
+        /// </summary>
+        private static IEnumerable<Rigidbody2D> Bodies(Target target)
+        {
+            if (target._Rigid != null)
+            {
+                yield return target._Rigid;
+            }
+            foreach (var rigid in target._Rigids)
+            {
+                yield return rigid;
+            }
+        }
     }
 }

@@ -19,5 +19,24 @@ namespace UnityGame.App.Action.Event {
         /// </summary>
         [SerializeField]
         private bool _IsDirAdjust;
+
+        public void OnReceive()
+        {
+            foreach (var rigid in _Rigids)
+            {
+                Apply(rigid);
+            }
+            foreach (var obj in _GameObjects)
+            {
+                Apply(obj.GetComponent<Rigidbody2D>());
+            }
+        }
+
+        private void Apply(Rigidbody2D rigid)
+        {
+            // 向き補正：力を剛体の向きに合わせて回す
+            var force = _IsDirAdjust ? (Vector2)(rigid.transform.rotation * _Force) : _Force;
+            rigid.AddForce(force);
+        }
     }
 }

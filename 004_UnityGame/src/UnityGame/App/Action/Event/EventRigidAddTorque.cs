@@ -19,5 +19,22 @@ namespace UnityGame.App.Action.Event {
         private Vector2 _Force;
         [SerializeField]
         private ForceMode2D _ForceMode;
+
+        public void OnReceive()
+        {
+            foreach (var rigid in _Rigids)
+            {
+                Apply(rigid);
+            }
+            foreach (var obj in _GameObjects)
+            {
+                Apply(obj.GetComponent<Rigidbody2D>());
+            }
+        }
+
+        private void Apply(Rigidbody2D rigid)
+        {
+            rigid.AddTorque(_Force.x, _ForceMode);
+        }
     }
 }

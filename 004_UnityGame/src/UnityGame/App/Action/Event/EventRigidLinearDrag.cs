@@ -14,5 +14,22 @@ namespace UnityGame.App.Action.Event {
         private List<GameObject> _GameObjects;
         [SerializeField]
         private float _Amount;
+
+        public void OnReceive()
+        {
+            foreach (var rigid in _Rigids)
+            {
+                Apply(rigid);
+            }
+            foreach (var obj in _GameObjects)
+            {
+                Apply(obj.GetComponent<Rigidbody2D>());
+            }
+        }
+
+        private void Apply(Rigidbody2D rigid)
+        {
+            rigid.drag = _Amount;
+        }
     }
 }

@@ -13,5 +13,22 @@ namespace UnityGame.App.Action.Event {
         private List<GameObject> _GameObjects;
         [SerializeField]
         private float _Mass;
+
+        public void OnReceive()
+        {
+            foreach (var rigid in _Rigids)
+            {
+                Apply(rigid);
+            }
+            foreach (var obj in _GameObjects)
+            {
+                Apply(obj.GetComponent<Rigidbody2D>());
+            }
+        }
+
+        private void Apply(Rigidbody2D rigid)
+        {
+            rigid.mass = _Mass;
+        }
     }
 }

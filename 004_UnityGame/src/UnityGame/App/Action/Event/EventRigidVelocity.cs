@@ -1,5 +1,6 @@
 namespace UnityGame.App.Action.Event {
 
+    using System.Collections;
     using System.Collections.Generic;
     using UnityEngine;
 
@@ -30,5 +31,36 @@ namespace UnityGame.App.Action.Event {
         /// Not serialized, so the flag starts false again on each load.
         /// </summary>
         private bool IsComplete = default;
+
+        /// <summary>
+        /// Sets the body moving at _Velocity from where it is now; with IsStop it is watched until
+        /// it stops at _StopPos.
+        /// </summary>
+        public void OnReceive()
+        {
+            _InitPos = _Rigid.transform.position;
+            _Rigid.velocity = _Velocity;
+            if (IsStop)
+            {
+                StartCoroutine(StopAtPos());
+            }
+        }
+
+        /// <summary>
+        /// Once the body has come as far as _StopPos it stops there and the complete actions run.
+        /// </summary>
+        private IEnumerator StopAtPos()
+        {
+            IsComplete = false;
+            while (!IsComplete)
+            {
+                yield return null;
+                var moved = (Vector2)_Rigid.transform.position - _InitPos;
+                IsComplete = moved.sqrMagnitude >= (_StopPos - _InitPos).sqrMagnitude;
+            }
+            _Rigid.velocity = Vector2.zero;
+            _Rigid.transform.position = _StopPos;
+            IReceiveMessage.Send(_CompleteAct);
+        }
     }
 }

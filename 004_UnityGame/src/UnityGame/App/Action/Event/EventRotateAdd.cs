@@ -1,6 +1,7 @@
 namespace UnityGame.App.Action.Event {
 
     using System.Collections.Generic;
+    using DG.Tweening;
     using UnityEngine;
 
     /// <summary>
@@ -19,5 +20,14 @@ namespace UnityGame.App.Action.Event {
         private float _Sec;
         [SerializeField]
         private bool _IsDirAdjust;
+
+        public void OnReceive()
+        {
+            foreach (var go in _GameObjects)
+            {
+                var amount = _IsDirAdjust && go.transform.right.x < 0 ? -_Amount : _Amount;
+                go.transform.DORotate(new Vector3(0, 0, amount), _Sec, RotateMode.FastBeyond360).SetRelative();
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 namespace UnityGame.App.Action.Event {
 
     using System.Collections.Generic;
+    using DG.Tweening;
     using UnityEngine;
 
     /// <summary>
@@ -17,5 +18,13 @@ namespace UnityGame.App.Action.Event {
         /// </summary>
         [SerializeField]
         private float _Sec = default;
+
+        public void OnReceive()
+        {
+            foreach (var go in _GameObjects)
+            {
+                go.transform.DOScale(_Amount, _Sec).SetRelative();
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 namespace UnityGame.App.Action.Event {
 
     using System.Collections.Generic;
+    using System.Reflection;
     using UnityEngine;
 
     /// <summary>
@@ -43,5 +44,32 @@ namespace UnityGame.App.Action.Event {
 
         [SerializeField]
         private List<Send> _SendList = default;
+
+        public void OnReceive()
+        {
+            foreach (var send in _SendList)
+            {
+                foreach (var target in send._TargetList)
+                {
+                    var component = target.GetComponent(send._ClassName);
+                    var args = Arguments(send);
+                    var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+                    var method = component.GetType().GetMethod(send._MethodName, flags, null, System.Type.GetTypeArray(args), null);
+                    method.Invoke(component, args);
+                }
+            }
+        }
+
+        private static object[] Arguments(Send send)
+        {
+            switch (send._Parameter)
+            {
+                case Parameter.BOOL: return new object[] { send._BoolValue };
+                case Parameter.INT: return new object[] { send._IntValue };
+                case Parameter.FLOAT: return new object[] { send._FloatValue };
+                case Parameter.STRING: return new object[] { send._StringValue };
+                default: return new object[0];
+            }
+        }
     }
 }

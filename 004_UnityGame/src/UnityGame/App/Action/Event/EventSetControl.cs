@@ -2,6 +2,7 @@ namespace UnityGame.App.Action.Event
 {
     using UnityEngine;
     using UnityGame.App.Manager;
+    using UnityGame.App.Scene;
 
     /// <summary>
     /// 操作するイベントコンポーネント
@@ -13,5 +14,10 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField]
         private bool _IsDisable = default;
+
+        public void OnReceive()
+        {
+            FindObjectOfType<Stage>().IsDisableControl = _IsDisable;
+        }
     }
 }

@@ -12,5 +12,13 @@ namespace UnityGame.App.Action.Event {
         private GameObject _Parent;
         [SerializeField]
         private List<GameObject> _Children;
+
+        public void OnReceive()
+        {
+            foreach (var child in _Children)
+            {
+                child.transform.SetParent(_Parent.transform);
+            }
+        }
     }
 }

@@ -10,5 +10,10 @@ namespace UnityGame.App.Action.Event {
         private Transform _Move = default;
         [SerializeField]
         private Transform _Target = default;
+
+        public void OnReceive()
+        {
+            _Move.position = _Target.position;
+        }
     }
 }

@@ -20,5 +20,12 @@ namespace UnityGame.App.Action.Event {
         private bool _Y = default;
         [SerializeField]
         private bool _Z = default;
+
+        public void OnReceive()
+        {
+            var pos = _Move.position;
+            var target = _Target.position;
+            _Move.position = new Vector3(_X ? target.x : pos.x, _Y ? target.y : pos.y, _Z ? target.z : pos.z);
+        }
     }
 }

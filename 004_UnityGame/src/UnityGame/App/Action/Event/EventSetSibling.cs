@@ -33,5 +33,28 @@ namespace UnityGame.App.Action.Event {
         /// </summary>
         [SerializeField]
         private int _index = 0;
+
+        private void Start()
+        {
+            if (_IsStart) SetSibling();
+        }
+
+        public void OnReceive()
+        {
+            if (_IsReceive) SetSibling();
+        }
+
+        private void SetSibling()
+        {
+            foreach (var target in _Target)
+            {
+                switch (_Type)
+                {
+                    case Type.First: target.transform.SetAsFirstSibling(); break;
+                    case Type.Last: target.transform.SetAsLastSibling(); break;
+                    case Type.Index: target.transform.SetSiblingIndex(_index); break;
+                }
+            }
+        }
     }
 }

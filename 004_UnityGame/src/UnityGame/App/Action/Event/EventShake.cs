@@ -1,6 +1,7 @@
 namespace UnityGame.App.Action.Event {
 
     using System.Collections.Generic;
+    using DG.Tweening;
     using UnityEngine;
 
     /// <summary>
@@ -14,5 +15,13 @@ namespace UnityGame.App.Action.Event {
         private Vector2 _Range;
         [SerializeField]
         private float _Sec;
+
+        public void OnReceive()
+        {
+            foreach (var go in _GameObjects)
+            {
+                go.transform.DOShakePosition(_Sec, _Range);
+            }
+        }
     }
 }

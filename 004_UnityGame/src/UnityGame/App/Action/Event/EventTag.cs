@@ -16,5 +16,13 @@ namespace UnityGame.App.Action.Event {
         /// </summary>
         [SerializeField]
         private string _Tag;
+
+        public void OnReceive()
+        {
+            foreach (var obj in _GameObjects)
+            {
+                obj.tag = _Tag;
+            }
+        }
     }
 }

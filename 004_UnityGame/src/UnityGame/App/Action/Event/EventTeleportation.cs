@@ -21,5 +21,14 @@ namespace UnityGame.App.Action.Event
         private Axis _Axis = default;
         [SerializeField]
         private Transform _Transform = default;
+
+        public void OnReceive()
+        {
+            if (_Player == null) _Player = GameObject.FindWithTag(Tag.Player);
+            var pos = _Player.transform.position;
+            if (_Axis == Axis.X) pos.x = _Transform.position.x;
+            else pos.y = _Transform.position.y;
+            _Player.transform.position = pos;
+        }
     }
 }

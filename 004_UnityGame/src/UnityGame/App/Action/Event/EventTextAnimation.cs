@@ -1,4 +1,5 @@
 namespace UnityGame.App.Action.Event {
+    using DG.Tweening;
     using UnityEngine;
 
     /// <summary>
@@ -17,5 +18,26 @@ namespace UnityGame.App.Action.Event {
         /// Runtime-only; it starts false on each load.
         /// </summary>
         private bool _IsRunning;
+
+        private void Start()
+        {
+            if (_IsAuto) OnReceive();
+        }
+
+        /// <summary>
+        /// Shows _GameObject and types its text out, one character every _Speed seconds.
+        /// </summary>
+        public void OnReceive()
+        {
+            if (_IsRunning) return;
+            _IsRunning = true;
+            _GameObject.SetActive(true);
+            var textMesh = _GameObject.GetComponent<TextMesh>();
+            var text = textMesh.text;
+            textMesh.text = "";
+            DOTween.To(() => 0f, n => textMesh.text = text.Substring(0, (int)n), text.Length, text.Length * _Speed)
+                .SetEase(Ease.Linear)
+                .OnComplete(() => _IsRunning = false);
+        }
     }
 }

@@ -1,5 +1,6 @@
 namespace UnityGame.App.Action.Event {
 
+    using System.Collections;
     using System.Collections.Generic;
     using UnityEngine;
     using UnityEngine.UI;
@@ -47,5 +48,32 @@ namespace UnityGame.App.Action.Event {
 
         // タイマーの待機時間
         private const float _Interval = 1f;
+
+        /// <summary>
+        /// Without _IsEvent the timer starts by itself; with it, it waits for OnReceive.
+        /// </summary>
+        private void Start()
+        {
+            if (!_IsEvent) StartCoroutine(Count());
+        }
+
+        public void OnReceive()
+        {
+            StartCoroutine(Count());
+        }
+
+        private IEnumerator Count()
+        {
+            yield return new WaitForSeconds(_Delay);
+            _Timer = _StartingTime;
+            _TextNum.text = _Timer.ToString();
+            while (_Type == Type.Subtraction ? _Timer > _EngingTime : _Timer < _EngingTime)
+            {
+                yield return new WaitForSeconds(_Interval);
+                _Timer += _Type == Type.Subtraction ? -1 : 1;
+                _TextNum.text = _Timer.ToString();
+                IReceiveMessage.Send(_SecAct);
+            }
+        }
     }
 }

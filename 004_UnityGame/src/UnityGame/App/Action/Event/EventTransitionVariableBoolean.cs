@@ -2,6 +2,7 @@ namespace UnityGame.App.Action.Event
 {
     using System.Collections.Generic;
     using UnityEngine;
+    using UnityGame.App.Action.Gimmick;
 
     /// <summary>
     /// Branches on a shared variable object into the true list or the false list.
@@ -19,5 +20,11 @@ namespace UnityGame.App.Action.Event
         //falseの時のアクション
         [SerializeField]
         private List<GameObject> _False = default;
+
+        public void OnReceive()
+        {
+            var variable = _Variable.GetComponent<IVariable<bool>>();
+            IReceiveMessage.Send(variable.Get() ? _True : _False);
+        }
     }
 }

@@ -19,5 +19,12 @@ namespace UnityGame.App.Action.Event {
         /// </summary>
         [SerializeField]
         private bool Once = default;
+
+        private void OnTriggerExit2D(Collider2D other)
+        {
+            if (!enabled || !other.CompareTag(_Tag)) return;
+            enabled = !Once;
+            IReceiveMessage.Send(_Target);
+        }
     }
 }

@@ -1,5 +1,6 @@
 namespace UnityGame.App.Action.Event {
 
+    using System.Collections;
     using System.Collections.Generic;
     using UnityEngine;
 
@@ -22,5 +23,18 @@ namespace UnityGame.App.Action.Event {
 
         [SerializeField]
         private bool Once = default;
+
+        private void OnTriggerEnter2D(Collider2D other)
+        {
+            if (!enabled || !other.CompareTag(_Tag)) return;
+            enabled = !Once;
+            StartCoroutine(Wait());
+        }
+
+        private IEnumerator Wait()
+        {
+            yield return new WaitForSeconds(_Sec);
+            IReceiveMessage.Send(_Target);
+        }
     }
 }

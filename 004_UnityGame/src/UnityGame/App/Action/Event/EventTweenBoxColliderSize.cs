@@ -35,5 +35,16 @@ namespace UnityGame.App.Action.Event
 
         [SerializeField]
         private List<GameObject> CompleteAct = default;
+
+        /// <summary>
+        /// Grows the collider's width and height by Amount.
+        /// </summary>
+        public void OnReceive()
+        {
+            DOTween.To(() => _BoxCollider.size, size => _BoxCollider.size = size, new Vector2(Amount, Amount), Sec)
+                .SetRelative().SetEase(_Ease).SetDelay(Delay)
+                .OnStart(() => IReceiveMessage.Send(StartAct))
+                .OnComplete(() => IReceiveMessage.Send(CompleteAct));
+        }
     }
 }

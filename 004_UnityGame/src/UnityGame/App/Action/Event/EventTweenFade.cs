@@ -41,5 +41,27 @@ namespace UnityGame.App.Action.Event
 
         [SerializeField]
         private List<GameObject> CompleteAct = default;
+
+        public void OnReceive()
+        {
+            DOVirtual.DelayedCall(Delay, Play);
+        }
+
+        void Play()
+        {
+            IReceiveMessage.Send(StartAct);
+            foreach (var data in _GameObjects)
+            {
+                Fade(data._GameObject, data);
+                data._GameObjects.ForEach(go => Fade(go, data));
+            }
+            DOVirtual.DelayedCall(Sec, () => IReceiveMessage.Send(CompleteAct));
+        }
+
+        void Fade(GameObject go, Data data)
+        {
+            if (go == null) return;
+            go.GetComponent<SpriteRenderer>().DOFade(data._Alpha, Sec).SetEase(data.EaseType);
+        }
     }
 }

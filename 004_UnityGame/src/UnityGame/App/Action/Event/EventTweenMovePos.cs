@@ -44,5 +44,33 @@ namespace UnityGame.App.Action.Event
         /// Runtime-only; it starts false on each load.
         /// </summary>
         private bool IsComplete = default;
+
+        public void OnReceive()
+        {
+            DOVirtual.DelayedCall(Delay, Play);
+        }
+
+        void Play()
+        {
+            IReceiveMessage.Send(StartAct);
+            foreach (var data in _GameObjects)
+            {
+                Move(data._GameObject, data);
+                data._Targets.ForEach(go => Move(go, data));
+            }
+            DOVirtual.DelayedCall(Sec, () =>
+            {
+                IsComplete = true;
+                IReceiveMessage.Send(CompleteAct);
+            });
+        }
+
+        void Move(GameObject go, Data data)
+        {
+            if (go == null) return;
+            var trans = go.transform;
+            var pos = data.IsRelative ? trans.position + (Vector3)data.MovePos : new Vector3(data.MovePos.x, data.MovePos.y, trans.position.z);
+            trans.DOMove(pos, Sec).SetEase(data._EaseType);
+        }
     }
 }

@@ -40,5 +40,27 @@ namespace UnityGame.App.Action.Event {
         /// </summary>
         [SerializeField]
         private List<GameObject> _CompleteAct;
+
+        public void OnReceive()
+        {
+            DOVirtual.DelayedCall(_Delay, Play);
+        }
+
+        void Play()
+        {
+            foreach (var target in _TargetList)
+            {
+                Rotate(target._Target, target);
+                target._Targets.ForEach(go => Rotate(go, target));
+            }
+            DOVirtual.DelayedCall(_Sec, () => IReceiveMessage.Send(_CompleteAct));
+        }
+
+        void Rotate(GameObject go, Target target)
+        {
+            if (go == null) return;
+            var mode = target._IsRelative ? RotateMode.FastBeyond360 : RotateMode.Fast;
+            go.transform.DORotate(target._Rotate, _Sec, mode).SetRelative(target._IsRelative).SetEase(target._Ease);
+        }
     }
 }

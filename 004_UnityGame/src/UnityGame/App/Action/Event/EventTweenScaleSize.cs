@@ -56,5 +56,49 @@ namespace UnityGame.App.Action.Event
         /// Only field not serialized, so it starts false on every load.
         /// </summary>
         private bool _IsComplete;
+
+        public void OnReceive()
+        {
+            DOVirtual.DelayedCall(_Delay, Play);
+        }
+
+        private void Play()
+        {
+            IReceiveMessage.Send(_StartAct);
+            foreach (var target in _Target)
+            {
+                Scale(target._GameObject, target);
+                target._GameObjects.ForEach(go => Scale(go, target));
+            }
+            DOVirtual.DelayedCall(_Sec, () =>
+            {
+                _IsComplete = true;
+                IReceiveMessage.Send(_CompleteAct);
+            });
+        }
+
+        /// <summary>
+        /// Scales to _Scale and moves the object so that the edge its pivots name stays put.
+        /// </summary>
+        private void Scale(GameObject go, Target target)
+        {
+            if (go == null) return;
+            var trans = go.transform;
+            var scale = new Vector3(target._Scale.x, target._Scale.y, trans.localScale.z);
+            trans.DOMove(trans.position + Shift(go, target, scale - trans.localScale), _Sec).SetEase(target._Ease);
+            trans.DOScale(scale, _Sec).SetEase(target._Ease);
+        }
+
+        /// <summary>
+        /// How far the centre moves when the scale grows by delta: half the sprite's size per unit of scale, away from the fixed edge.
+        /// </summary>
+        private static Vector3 Shift(GameObject go, Target target, Vector3 delta)
+        {
+            if (target._PivotX == PivotX.Center && target._PivotY == PivotY.Middle) return Vector3.zero;
+            var half = go.GetComponent<SpriteRenderer>().size / 2;
+            var x = target._PivotX == PivotX.Left ? 1 : target._PivotX == PivotX.Right ? -1 : 0;
+            var y = target._PivotY == PivotY.Bottom ? 1 : target._PivotY == PivotY.Top ? -1 : 0;
+            return new Vector3(x * half.x * delta.x, y * half.y * delta.y, 0);
+        }
     }
 }

@@ -20,5 +20,13 @@ namespace UnityGame.App.Action.Event
         [SerializeField] private float Delay;
         [SerializeField] private List<GameObject> StartAct;
         [SerializeField] private List<GameObject> CompleteAct;
+
+        public void OnReceive()
+        {
+            DOTween.To(() => _SpriteRenderer.size, size => _SpriteRenderer.size = size, _Size, Sec)
+                .SetEase(_Ease).SetDelay(Delay)
+                .OnStart(() => IReceiveMessage.Send(StartAct))
+                .OnComplete(() => IReceiveMessage.Send(CompleteAct));
+        }
     }
 }

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityGame.App.Action.Gimmick;
 
 namespace UnityGame.App.Action.Event
 {
@@ -10,5 +11,10 @@ namespace UnityGame.App.Action.Event
     {
         [SerializeField] private GameObject _Variable;
         [SerializeField] private bool _Value;
+
+        public void OnReceive()
+        {
+            _Variable.GetComponent<IVariable<bool>>().Set(_Value);
+        }
     }
 }

@@ -1,6 +1,7 @@
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityGame.App.Action.Gimmick;
 
 namespace UnityGame.App.Action.Event
 {
@@ -17,5 +18,17 @@ namespace UnityGame.App.Action.Event
         /// Not serialized, so it is not kept across loads.
         /// </summary>
         private int _Id;
+
+        /// <summary>
+        /// Tweens the variable to _Target, replacing this event's earlier tween; the tween's
+        /// target is _GameObject.
+        /// </summary>
+        public void OnReceive()
+        {
+            var variable = _Variable.GetComponent<IVariable<float>>();
+            DOTween.Kill(_Id);
+            _Id = GetInstanceID();
+            DOTween.To(variable.Get, variable.Set, _Target, _Time).SetId(_Id).SetTarget(_GameObject);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -11,5 +12,16 @@ namespace UnityGame.App.Action.Event
     {
         [SerializeField] private List<GameObject> _Gameobjects;
         [SerializeField] private float _Sec;
+
+        public void OnReceive()
+        {
+            StartCoroutine(Wait());
+        }
+
+        private IEnumerator Wait()
+        {
+            yield return new WaitForSeconds(_Sec);
+            IReceiveMessage.Send(_Gameobjects);
+        }
     }
 }

@@ -9,5 +9,11 @@ namespace UnityGame.App.Action.Event
     public class EventWarp : MonoBehaviour, IReceiveMessage
     {
         [SerializeField] private Transform _Trans;
+
+        public void OnReceive()
+        {
+            var player = GameObject.FindWithTag(Tag.Player).transform;
+            player.position = new Vector3(_Trans.position.x, _Trans.position.y, player.position.z);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -23,5 +24,53 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField] private List<GameObject> _MiddleAct;
         [SerializeField] private List<GameObject> _CompleteAct;
+        /// <summary>
+        /// Distance the player slides into and out of a pipe, and the time each slide takes.
+        /// </summary>
+        private const float WarpOffset = 1.5f;
+        private const float WarpSec = 1f;
+
+        public void OnReceive()
+        {
+            var player = GameObject.FindWithTag(Tag.Player).transform;
+            var sprite = player.GetComponent<SpriteRenderer>();
+            var layer = sprite.sortingLayerName;
+            var order = sprite.sortingOrder;
+            player.DOMove(Dir(_PipeFrom) * WarpOffset, WarpSec).SetRelative().SetEase(Ease.Linear).SetDelay(_Delay)
+                .OnStart(() => SetSorting(sprite, _LayerNamer, _Order))
+                .OnComplete(() => Exit(player, () => SetSorting(sprite, layer, order)));
+        }
+
+        /// <summary>
+        /// Puts the player inside the exit pipe and slides it out to _Trans.
+        /// </summary>
+        private void Exit(Transform player, TweenCallback restore)
+        {
+            var end = new Vector3(_Trans.position.x, _Trans.position.y, player.position.z);
+            player.position = end - Dir(_PipeTo) * WarpOffset;
+            IReceiveMessage.Send(_MiddleAct);
+            player.DOMove(end, WarpSec).SetEase(Ease.Linear).OnComplete(() =>
+            {
+                restore();
+                IReceiveMessage.Send(_CompleteAct);
+            });
+        }
+
+        private static void SetSorting(SpriteRenderer sprite, string layer, int order)
+        {
+            sprite.sortingLayerName = layer;
+            sprite.sortingOrder = order;
+        }
+
+        private static Vector3 Dir(PipeDir dir)
+        {
+            switch (dir)
+            {
+                case PipeDir.Upward: return Vector3.up;
+                case PipeDir.Rightward: return Vector3.right;
+                case PipeDir.Leftward: return Vector3.left;
+                default: return Vector3.down;
+            }
+        }
     }
 }

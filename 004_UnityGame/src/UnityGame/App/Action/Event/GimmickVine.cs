@@ -48,5 +48,30 @@ namespace UnityGame.App.Action.Event
 
         #endregion
 
+
+        #region [unity method]
+
+        void Awake()
+        {
+            _Sprite = GetComponent<SpriteRenderer>();
+            _BoxColl = GetComponent<BoxCollider2D>();
+        }
+
+        #endregion
+
+
+        #region [public method]
+
+        /// <summary>
+        /// Grows the sprite and its collider to _Size over _Sec, after _Delay.
+        /// </summary>
+        public void OnReceive()
+        {
+            DOTween.To(() => _Sprite.size, size => _Sprite.size = size, _Size, _Sec).SetEase(_EaseType).SetDelay(_Delay);
+            DOTween.To(() => _BoxColl.size, size => _BoxColl.size = size, _Size, _Sec).SetEase(_EaseType).SetDelay(_Delay);
+        }
+
+        #endregion
+
     }
 }

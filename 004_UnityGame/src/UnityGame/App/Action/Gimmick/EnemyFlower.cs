@@ -23,5 +23,26 @@ namespace UnityGame.App.Action.Gimmick
         private Collider2D _Dead = default;
         private Collider2D _Body = default;
         private Collider2D _Star = default;
+
+        /// <summary>
+        /// The body and the colliders are found on the children named after them.
+        /// </summary>
+        private void Awake()
+        {
+            _Rigid = GetComponent<Rigidbody2D>();
+            _Dead = transform.Find("Dead").GetComponent<Collider2D>();
+            _Body = transform.Find("Body").GetComponent<Collider2D>();
+            _Star = transform.Find("Star").GetComponent<Collider2D>();
+        }
+
+        /// <summary>
+        /// flg on: only the star collider is on (the flower can be killed); off: the normal ones.
+        /// </summary>
+        public void OnReceiveCustom(bool flg)
+        {
+            _Star.enabled = flg;
+            _Dead.enabled = !flg;
+            _Body.enabled = !flg;
+        }
     }
 }

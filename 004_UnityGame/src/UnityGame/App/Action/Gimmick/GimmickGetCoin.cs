@@ -18,5 +18,21 @@ namespace UnityGame.App.Action.Gimmick
         /// Static field, so one SaveManager is shared by every coin instance.
         /// </summary>
         private static SaveManager _SaveManager;
+
+        /// <summary>
+        /// The coin is taken: its sprite and label go, the effect plays and one coin is added to
+        /// the save data.
+        /// </summary>
+        public void OnReceive()
+        {
+            if (_SaveManager == null)
+            {
+                _SaveManager = SaveManager.Instance;
+            }
+            _Sprite.SetActive(false);
+            _TextMesh.text = string.Empty;
+            _Effect.Play();
+            _SaveManager.Game.Coin++;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -53,5 +54,61 @@ namespace UnityGame.App.Action.Gimmick
         /// Default rigidbody kept apart from _Rigid.
         /// </summary>
         private Rigidbody2D _DefaultRigid;
+
+        /// <summary>
+        /// Keeps the start and the waypoints where they are now: _TargetPos[0] is the start, _TargetPos[i + 1] the end of leg i.
+        /// </summary>
+        private void Awake()
+        {
+            _InitPos = transform.position;
+            _TargetPos.Add(_InitPos);
+            _Target.ForEach(target => _TargetPos.Add(target._Transform.position));
+        }
+
+        private void Start()
+        {
+            if (_AutoPlay) OnReceive();
+        }
+
+        public void OnReceive()
+        {
+            StartCoroutine(Ride());
+        }
+
+        /// <summary>
+        /// Rides every leg after its delay at its velocity; looping, the next run goes back the
+        /// same way (Reverse) or starts again from the start (Restart), until _MoveCount runs when
+        /// it is above 0. Then _CompleteAct.
+        /// </summary>
+        private IEnumerator Ride()
+        {
+            yield return new WaitForSeconds(_Delay);
+            for (int run = 1; ; run++)
+            {
+                bool back = _LoopType == LoopType.Reverse && run % 2 == 0;
+                for (int i = 0; i < _Target.Count; i++)
+                {
+                    int leg = back ? _Target.Count - 1 - i : i;
+                    yield return new WaitForSeconds(_Target[leg]._Delay);
+                    yield return MoveTo(_TargetPos[back ? leg : leg + 1], _Target[leg]._Velocity);
+                }
+                if (!_IsLoop || run == _MoveCount) break;
+                if (_LoopType == LoopType.Restart) transform.position = new Vector3(_InitPos.x, _InitPos.y, transform.position.z);
+            }
+            IReceiveMessage.Send(_CompleteAct);
+        }
+
+        private IEnumerator MoveTo(Vector2 pos, float velocity)
+        {
+            _StartPos = transform.position;
+            _CompletePos = pos;
+            _Verocity = (_CompletePos - _StartPos).normalized * velocity;
+            var end = new Vector3(pos.x, pos.y, transform.position.z);
+            while (transform.position != end)
+            {
+                yield return null;
+                transform.position = Vector3.MoveTowards(transform.position, end, velocity * Time.deltaTime);
+            }
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using DG.Tweening;
 using UnityEngine;
 using UnityGame.App.Manager;
@@ -65,6 +66,29 @@ namespace UnityGame.App.Action.Gimmick
         /// Static, so every coin instance shares this one SaveManager reference.
         /// </summary>
         static SaveManager _SaveManager = default;
+
+        #endregion
+
+
+        #region [public function]
+
+        /// <summary>
+        /// 獲得：一度だけ、ステージの獲得済みスターコインに種別を加え、HUD の画像を差し替える
+        /// </summary>
+        public void OnReceive()
+        {
+            if (_IsGet)
+            {
+                return;
+            }
+            _IsGet = true;
+            _Stage = _Stage ? _Stage : FindObjectOfType<Stage>();
+            (_Stage.GetStarCoin ??= new List<int>()).Add((int)_Type);
+            _Stage.StarCoin[(int)_Type].sprite = _StarImage;
+            _Coll.enabled = false;
+            _Sprite.enabled = false;
+            _Effect.Play();
+        }
 
         #endregion
 

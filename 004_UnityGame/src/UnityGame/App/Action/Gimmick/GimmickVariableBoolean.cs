@@ -44,5 +44,34 @@ namespace UnityGame.App.Action.Gimmick
 
         #endregion
 
+
+        #region [public_method]
+
+        /// <summary>
+        /// 値を設定
+        /// </summary>
+        public void Set(bool v)
+        {
+            Stream.Value = v;
+        }
+
+        /// <summary>
+        /// 値を取得
+        /// </summary>
+        public bool Get()
+        {
+            return Stream.Value;
+        }
+
+        /// <summary>
+        /// 値のストリーム（購読時に現在値、以後は変更のたびに流れる）
+        /// </summary>
+        public IObservable<bool> OnStream()
+        {
+            return Stream;
+        }
+
+        #endregion
+
     }
 }

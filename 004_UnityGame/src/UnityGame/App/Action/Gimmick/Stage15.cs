@@ -16,5 +16,13 @@ namespace UnityGame.App.Action.Gimmick
 		/// Created at field initialisation, so the field is never null.
 		/// </summary>
 		private Subject<Unit> _StreamDead = new Subject<Unit>();
+
+		/// <summary>
+		/// Death stream.
+		/// </summary>
+		public System.IObservable<Unit> OnStream()
+		{
+			return _StreamDead;
+		}
     }
 }

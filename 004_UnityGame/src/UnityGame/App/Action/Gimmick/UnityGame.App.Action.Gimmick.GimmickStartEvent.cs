@@ -5,5 +5,9 @@ namespace UnityGame.App.Action.Gimmick {
 		[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0xC")]
 		[UnityEngine.SerializeField]
 		private System.Collections.Generic.List<UnityEngine.GameObject> _GameObjects; // 0xC
+
+		private void Start() {
+			IReceiveMessage.Send(_GameObjects);
+		}
 	}
 }

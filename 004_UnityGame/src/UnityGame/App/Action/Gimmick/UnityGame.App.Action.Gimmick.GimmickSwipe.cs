@@ -1,3 +1,5 @@
+using UniRx;
+
 namespace UnityGame.App.Action.Gimmick {
 	// Namespace: UnityGame.App.Action.Gimmick
 	public class GimmickSwipe : UnityEngine.MonoBehaviour {
@@ -17,5 +19,14 @@ namespace UnityGame.App.Action.Gimmick {
 		[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x18")]
 		[UnityEngine.SerializeField]
 		private System.Collections.Generic.List<UnityEngine.GameObject> _LeftActions; // 0x18
+
+		// Methods
+		private void Start() {
+			var swipe = GetComponent<UnityGame.Touch.Swipe>();
+			swipe.OnSwipeUp().Subscribe(_ => IReceiveMessage.Send(_UpActions));
+			swipe.OnSwipeDown().Subscribe(_ => IReceiveMessage.Send(_DownActions));
+			swipe.OnSwipeRight().Subscribe(_ => IReceiveMessage.Send(_RightActions));
+			swipe.OnSwipeLeft().Subscribe(_ => IReceiveMessage.Send(_LeftActions));
+		}
 	}
 }

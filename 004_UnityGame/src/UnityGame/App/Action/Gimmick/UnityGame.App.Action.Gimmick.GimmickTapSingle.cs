@@ -1,3 +1,5 @@
+using UniRx;
+
 namespace UnityGame.App.Action.Gimmick {
 	// Namespace: UnityGame.App.Action.Gimmick
 	public class GimmickTapSingle : UnityEngine.MonoBehaviour {
@@ -16,5 +18,21 @@ namespace UnityGame.App.Action.Gimmick {
 		/// </summary>
 		[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x14")]
 		private int _Count; // 0x14
+
+		// Methods
+		private void Start() {
+			GetComponent<UnityGame.Touch.IObservableTouchDown>().OnTouchDown().Subscribe(_ => OnTap());
+		}
+
+		/// <summary>
+		/// Sends to _Actions on the first tap, and on every tap when _IsInfinite.
+		/// </summary>
+		private void OnTap() {
+			if (_IsInfinite == false && _Count > 0) {
+				return;
+			}
+			_Count++;
+			IReceiveMessage.Send(_Actions);
+		}
 	}
 }

@@ -17,5 +17,22 @@ namespace UnityGame.App.Action.Gimmick {
 		[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x14")]
 		[UnityEngine.SerializeField]
 		private string _Tag; // 0x14
+
+		/// <summary>
+		/// A contact counts whether the collider is a trigger or a solid one.
+		/// </summary>
+		private void OnTriggerEnter2D(UnityEngine.Collider2D other) {
+			Hit(other);
+		}
+
+		private void OnCollisionEnter2D(UnityEngine.Collision2D collision) {
+			Hit(collision.collider);
+		}
+
+		private void Hit(UnityEngine.Collider2D other) {
+			if (!other.CompareTag(_Tag)) return;
+			if (_IsHideCollider) GetComponent<UnityEngine.Collider2D>().enabled = false;
+			IReceiveMessage.Send(_TargetObject);
+		}
 	}
 }

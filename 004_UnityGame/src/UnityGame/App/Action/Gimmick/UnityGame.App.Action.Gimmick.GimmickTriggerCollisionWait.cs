@@ -20,5 +20,27 @@ namespace UnityGame.App.Action.Gimmick {
 		[Il2CppDummyDll.FieldOffsetAttribute(Offset = "0x18")]
 		[UnityEngine.SerializeField]
 		private float _Wait; // 0x18
+
+		/// <summary>
+		/// A contact counts whether the collider is a trigger or a solid one.
+		/// </summary>
+		private void OnTriggerEnter2D(UnityEngine.Collider2D other) {
+			Hit(other);
+		}
+
+		private void OnCollisionEnter2D(UnityEngine.Collision2D collision) {
+			Hit(collision.collider);
+		}
+
+		private void Hit(UnityEngine.Collider2D other) {
+			if (!other.CompareTag(_Tag)) return;
+			if (_IsHideCollider) GetComponent<UnityEngine.Collider2D>().enabled = false;
+			StartCoroutine(Wait());
+		}
+
+		private System.Collections.IEnumerator Wait() {
+			yield return new UnityEngine.WaitForSeconds(_Wait);
+			IReceiveMessage.Send(_TargetObject);
+		}
 	}
 }

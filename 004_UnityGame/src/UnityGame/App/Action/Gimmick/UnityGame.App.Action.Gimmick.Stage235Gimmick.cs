@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -29,5 +30,31 @@ namespace UnityGame.App.Action.Gimmick
 
 		[SerializeField]
 		private GameObject _CorrectAct;
+
+		/// <summary>
+		/// The correct order is the _ActName of every Stage235Gimmick in the scene, in scene order;
+		/// the record starts empty.
+		/// </summary>
+		private void Start()
+		{
+			_Index = 0;
+			_ActList = new List<string>();
+			_CorrectActList.AddRange(FindObjectsOfType<Stage235Gimmick>().Select(gimmick => gimmick._ActName));
+		}
+
+		/// <summary>
+		/// Records _ActName; while the record so far follows the correct order, _Index advances and
+		/// _CorrectAct runs.
+		/// </summary>
+		public void OnReceive()
+		{
+			_ActList.Add(_ActName);
+			if (!_ActList.SequenceEqual(_CorrectActList.Take(_ActList.Count)))
+			{
+				return;
+			}
+			_Index = _ActList.Count;
+			IReceiveMessage.Send(new[] { _CorrectAct });
+		}
 	}
 }

@@ -66,5 +66,18 @@ namespace UnityGame.App.Action.Presenter
         private const string rewardCoin = "RewardGold";
 
         public static int _ShowCount { get; private set; }
+
+        private void Awake()
+        {
+            _StreamOpen = new Subject<Unit>();
+        }
+
+        /// <summary>
+        /// Open stream.
+        /// </summary>
+        public IObservable<Unit> OnStream()
+        {
+            return _StreamOpen;
+        }
     }
 }

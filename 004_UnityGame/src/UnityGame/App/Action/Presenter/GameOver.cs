@@ -29,5 +29,18 @@ namespace UnityGame.App.Action.Presenter
         private ReactiveProperty<bool> _StreamShow; // 0x40
 
         public static int _ShowCount { get; private set; }
+
+        private void Awake()
+        {
+            _StreamShow = new ReactiveProperty<bool>(false);
+        }
+
+        /// <summary>
+        /// Show stream.
+        /// </summary>
+        public IObservable<bool> OnStream()
+        {
+            return _StreamShow;
+        }
     }
 }
