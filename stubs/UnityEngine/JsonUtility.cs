@@ -40,8 +40,8 @@ namespace UnityEngine
             && (f.IsPublic || f.IsDefined(typeof(SerializeField), true))
             && IsSerializable(f.FieldType);
 
-        /// <summary>As Unity's serializer leaves them: no serialized list, array or string of a new object is null.</summary>
-        internal static void FillEmpty(object obj)
+        /// <summary>As Unity's serializer leaves them: no serialized list, array, string or [Serializable] object of a new object is null.</summary>
+        internal static void FillEmpty(object obj, int depth = 0)
         {
             for (var type = obj.GetType(); type != null && type != typeof(object); type = type.BaseType)
                 foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
@@ -51,6 +51,12 @@ namespace UnityEngine
                     if (t == typeof(string)) f.SetValue(obj, "");
                     else if (t.IsArray) f.SetValue(obj, Array.CreateInstance(t.GetElementType(), 0));
                     else if (t.IsGenericType) f.SetValue(obj, Activator.CreateInstance(t));
+                    else if (t.IsClass && !t.IsAbstract && !typeof(Object).IsAssignableFrom(t) && depth < 7 && t.GetConstructor(Type.EmptyTypes) != null)
+                    {
+                        var value = Activator.CreateInstance(t);
+                        FillEmpty(value, depth + 1);
+                        f.SetValue(obj, value);
+                    }
                 }
         }
 

@@ -34,6 +34,8 @@ namespace UnityGame.App.Action.Event
 		[SerializeField]
 		float			_Sec = 1f;
 
+		
+
 		/// <summary>
 		/// Out: the colour comes in from clear to opaque; In: it clears from opaque.
 		/// </summary>
