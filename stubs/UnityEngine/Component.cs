@@ -7,6 +7,13 @@ namespace UnityEngine
 
         public Transform transform => gameObject.transform;
 
+        /// <summary>A component's name is its GameObject's, as Unity's.</summary>
+        public new string name
+        {
+            get => gameObject.name;
+            set => gameObject.name = value;
+        }
+
         public string tag
         {
             get => gameObject.tag;

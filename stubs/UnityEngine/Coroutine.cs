@@ -13,6 +13,9 @@ namespace UnityEngine
 
         internal bool IsDone { get; private set; }
 
+        /// <summary>The frame it was started in: a yield resumes in a later frame.</summary>
+        internal readonly int StartFrame = Time.frameCount;
+
         internal Coroutine(IEnumerator routine)
         {
             Routine = routine;

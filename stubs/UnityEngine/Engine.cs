@@ -32,7 +32,7 @@ namespace UnityEngine
             foreach (var b in Live().ToList())
                 if (b._Started && b.isActiveAndEnabled) Call(b, "Update");
             foreach (var b in Live().ToList())
-                foreach (var c in b._Coroutines.ToList())
+                foreach (var c in b._Coroutines.Where(c => c.StartFrame < Time.frameCount).ToList())
                 {
                     c.Step();
                     if (c.IsDone) b._Coroutines.Remove(c);

@@ -34,7 +34,7 @@ namespace UnityGame.App.Action.Event {
 
         private void Apply(Rigidbody2D rigid)
         {
-            // 向き補正：力を剛体の向きに合わせて回す
+            // With _IsDirAdjust the force turns with the body.
             var force = _IsDirAdjust ? (Vector2)(rigid.transform.rotation * _Force) : _Force;
             rigid.AddForce(force);
         }
