@@ -217,6 +217,7 @@ namespace UnityGame.Host
                 return list;
             }
             var obj = Activator.CreateInstance(type);
+            JsonUtility.FillEmpty(obj);
             Fill(obj, v);
             return obj;
         }

@@ -8,7 +8,7 @@ namespace UnityEngine
         public Transform transform => gameObject.transform;
 
         /// <summary>A component's name is its GameObject's, as Unity's.</summary>
-        public new string name
+        public override string name
         {
             get => gameObject.name;
             set => gameObject.name = value;

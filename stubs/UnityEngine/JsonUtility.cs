@@ -40,8 +40,8 @@ namespace UnityEngine
             && (f.IsPublic || f.IsDefined(typeof(SerializeField), true))
             && IsSerializable(f.FieldType);
 
-        /// <summary>As Unity's serializer leaves them: no serialized list, array, string or [Serializable] object of a new object is null.</summary>
-        internal static void FillEmpty(object obj, int depth = 0)
+        /// <summary>As Unity's serializer leaves a new or loaded object (the stand-in's, for the host): no serialized list, array, string or [Serializable] object is null.</summary>
+        public static void FillEmpty(object obj, int depth = 0)
         {
             for (var type = obj.GetType(); type != null && type != typeof(object); type = type.BaseType)
                 foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))

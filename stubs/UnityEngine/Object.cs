@@ -13,7 +13,7 @@ namespace UnityEngine
         private readonly int _Id = ++_NextId;
         internal bool _Destroyed;
 
-        public string name { get; set; }
+        public virtual string name { get; set; }
 
         public int GetInstanceID() => _Id;
 
