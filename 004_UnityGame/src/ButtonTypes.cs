@@ -5,4 +5,5 @@ public enum ButtonTypes : int {
   NotDefined = 0,
   Previous = 1,
   Next = 2,
+  Exit = 3,
 }

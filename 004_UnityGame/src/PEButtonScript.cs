@@ -9,7 +9,7 @@ public partial class PEButtonScript : MonoBehaviour, IPointerExitHandler, IPoint
     /// Unity saves the enum as its integer value, so reordering ButtonTypes remaps buttons already
     /// saved in scenes.
     /// </summary>
-    public ButtonTypes ButtonType = ButtonTypes.NotDefined;
+    public ButtonTypes ButtonType = ButtonTypes.Exit;
 
     private Button myButton;
 

@@ -26,13 +26,6 @@ namespace DG.Tweening
 			return Add(new TweenerCore<Vector3>(getter, setter, endValue, duration, (a, b, k) => a + (b - a) * k, (a, b) => a + b));
 		}
 
-		public static Tweener To(DOGetter<Color> getter, DOSetter<Color> setter, Color endValue, float duration)
-		{
-			return Add(new TweenerCore<Color>(getter, setter, endValue, duration,
-				(a, b, k) => new Color(a.r + (b.r - a.r) * k, a.g + (b.g - a.g) * k, a.b + (b.b - a.b) * k, a.a + (b.a - a.a) * k),
-				(a, b) => new Color(a.r + b.r, a.g + b.g, a.b + b.b, a.a + b.a)));
-		}
-
 		public static Sequence Sequence()
 		{
 			return Add(new Sequence());
@@ -43,14 +36,7 @@ namespace DG.Tweening
 		/// </summary>
 		public static int Kill(object targetOrId, bool complete = false)
 		{
-			var found = tweens.FindAll(t => t.active && !t.isSequenced && (Equals(t.id, targetOrId) || Equals(t.target, targetOrId)));
-			foreach (var t in found) t.Kill(complete);
-			return found.Count;
-		}
-
-		public static int KillAll(bool complete = false)
-		{
-			var found = tweens.FindAll(t => t.active && !t.isSequenced);
+			var found = tweens.FindAll(t => t.active && (Equals(t.id, targetOrId) || Equals(t.target, targetOrId)));
 			foreach (var t in found) t.Kill(complete);
 			return found.Count;
 		}
@@ -78,11 +64,11 @@ namespace DG.Tweening
 		{
 			foreach (var t in tweens.ToArray())
 			{
-				if (!t.active || t.isSequenced) continue;
+				if (!t.active) continue;
 				t.elapsed += deltaTime;
 				t.Goto(t.elapsed);
 			}
-			tweens.RemoveAll(t => !t.active || t.isSequenced);
+			tweens.RemoveAll(t => !t.active);
 		}
 	}
 }

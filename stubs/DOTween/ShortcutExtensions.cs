@@ -1,4 +1,4 @@
-// Stand-in for DOTween (DG.Tweening): the Transform shortcuts (DOMove, DORotate, DOScale, DOShakePosition, DOKill), each a DOTween.To.
+// Stand-in for DOTween (DG.Tweening): the Transform shortcuts (DOMove, DORotate, DOScale, DOShakePosition), each a DOTween.To.
 using DG.Tweening.Core;
 using UnityEngine;
 
@@ -11,34 +11,14 @@ namespace DG.Tweening
 			return DOTween.To(() => target.position, v => target.position = v, endValue, duration).SetTarget(target);
 		}
 
-		public static Tweener DOLocalMove(this Transform target, Vector3 endValue, float duration, bool snapping = false)
-		{
-			return DOTween.To(() => target.localPosition, v => target.localPosition = v, endValue, duration).SetTarget(target);
-		}
-
 		public static Tweener DORotate(this Transform target, Vector3 endValue, float duration, RotateMode mode = RotateMode.Fast)
 		{
 			return Rotate(DOTween.To(() => target.eulerAngles, v => target.eulerAngles = v, endValue, duration), mode).SetTarget(target);
 		}
 
-		public static Tweener DOLocalRotate(this Transform target, Vector3 endValue, float duration, RotateMode mode = RotateMode.Fast)
-		{
-			return Rotate(DOTween.To(() => target.localEulerAngles, v => target.localEulerAngles = v, endValue, duration), mode).SetTarget(target);
-		}
-
 		public static Tweener DOScale(this Transform target, Vector3 endValue, float duration)
 		{
 			return DOTween.To(() => target.localScale, v => target.localScale = v, endValue, duration).SetTarget(target);
-		}
-
-		public static Tweener DOScale(this Transform target, float endValue, float duration)
-		{
-			return target.DOScale(new Vector3(endValue, endValue, endValue), duration);
-		}
-
-		public static Tweener DOShakePosition(this Transform target, float duration, float strength = 1f, int vibrato = 10, float randomness = 90f, bool snapping = false, bool fadeOut = true)
-		{
-			return target.DOShakePosition(duration, new Vector3(strength, strength, strength), vibrato, randomness, snapping, fadeOut);
 		}
 
 		/// <summary>
@@ -52,14 +32,6 @@ namespace DG.Tweening
 				float f = k >= 1f ? 0f : fadeOut ? 1f - k : 1f;
 				target.localPosition = origin + new Vector3(Random.Range(-1f, 1f) * strength.x * f, Random.Range(-1f, 1f) * strength.y * f, Random.Range(-1f, 1f) * strength.z * f);
 			}, 1f, duration).SetEase(Ease.Linear).SetTarget(target);
-		}
-
-		/// <summary>
-		/// Kills the tweens whose target is this component.
-		/// </summary>
-		public static int DOKill(this Component target, bool complete = false)
-		{
-			return DOTween.Kill(target, complete);
 		}
 
 		/// <summary>

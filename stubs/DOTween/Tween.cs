@@ -1,4 +1,4 @@
-// Stand-in for DOTween (DG.Tweening): the base of every tween and sequence (time, delay, loops, callbacks, Kill).
+// Stand-in for DOTween (DG.Tweening): the base of every tween and sequence (time, delay, callbacks, Kill).
 namespace DG.Tweening
 {
 	public abstract class Tween
@@ -11,15 +11,9 @@ namespace DG.Tweening
 
 		internal float delay;
 
-		internal int loops = 1;
-
-		internal LoopType loopType;
-
 		internal bool isRelative;
 
 		internal TweenCallback onStart;
-
-		internal TweenCallback onUpdate;
 
 		internal TweenCallback onComplete;
 
@@ -29,28 +23,21 @@ namespace DG.Tweening
 		internal bool active = true;
 
 		/// <summary>
-		/// Set once the tween is appended to a sequence: the sequence plays it, the runner no longer does.
-		/// </summary>
-		internal bool isSequenced;
-
-		/// <summary>
 		/// Time since the tween was created (its delay included), counted by the runner.
 		/// </summary>
 		internal float elapsed;
 
 		bool started;
 
-		bool completed;
-
 		/// <summary>
-		/// Length of one loop, in seconds.
+		/// Length in seconds.
 		/// </summary>
 		internal abstract float Duration { get; }
 
 		/// <summary>
-		/// Delay plus every loop; infinite loops (-1) make it endless.
+		/// Delay plus duration.
 		/// </summary>
-		internal float FullDuration => loops < 0 ? float.PositiveInfinity : delay + Duration * loops;
+		internal float FullDuration => delay + Duration;
 
 		/// <summary>
 		/// Reads the start values, once, when the delay is over.
@@ -58,9 +45,9 @@ namespace DG.Tweening
 		internal abstract void Startup();
 
 		/// <summary>
-		/// Applies the state at position pos (0 to Duration) of loop number loop.
+		/// Applies the state at position pos (0 to Duration).
 		/// </summary>
-		internal abstract void Render(int loop, float pos);
+		internal abstract void Render(float pos);
 
 		/// <summary>
 		/// Moves the tween to time t since its creation (delay included), calling its callbacks on the way.
@@ -75,27 +62,11 @@ namespace DG.Tweening
 				onStart?.Invoke();
 			}
 			float time = t - delay;
-			bool end = loops >= 0 && time >= Duration * loops;
-			if (end)
-			{
-				Render(loops - 1, Duration);
-			}
-			else
-			{
-				int loop = Duration > 0f ? (int)(time / Duration) : 0;
-				Render(loop, time - loop * Duration);
-			}
-			onUpdate?.Invoke();
-			if (end && !completed)
-			{
-				completed = true;
-				if (!isSequenced) active = false;
-				onComplete?.Invoke();
-			}
-			else if (!end)
-			{
-				completed = false;
-			}
+			bool end = time >= Duration;
+			Render(end ? Duration : time);
+			if (!end) return;
+			active = false;
+			onComplete?.Invoke();
 		}
 
 		public void Kill(bool complete = false)
@@ -106,12 +77,7 @@ namespace DG.Tweening
 
 		public void Complete()
 		{
-			if (active && loops >= 0) Goto(FullDuration);
-		}
-
-		public bool IsActive()
-		{
-			return active;
+			if (active) Goto(FullDuration);
 		}
 	}
 }

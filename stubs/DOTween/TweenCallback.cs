@@ -1,4 +1,4 @@
-// Stand-in for DOTween (DG.Tweening): the callback of OnComplete, OnStart, OnUpdate and AppendCallback.
+// Stand-in for DOTween (DG.Tweening): the callback of OnComplete, OnStart and AppendCallback.
 namespace DG.Tweening
 {
 	public delegate void TweenCallback();

@@ -1,4 +1,4 @@
-// Stand-in for DOTween (DG.Tweening): the chained settings of a tween (ease, delay, loops, relative, id, target, callbacks).
+// Stand-in for DOTween (DG.Tweening): the chained settings of a tween (ease, delay, relative, id, target, callbacks).
 namespace DG.Tweening
 {
 	public static class TweenSettingsExtensions
@@ -12,16 +12,6 @@ namespace DG.Tweening
 		public static T SetDelay<T>(this T t, float delay) where T : Tween
 		{
 			t.delay = delay;
-			return t;
-		}
-
-		/// <summary>
-		/// loops -1 loops forever.
-		/// </summary>
-		public static T SetLoops<T>(this T t, int loops, LoopType loopType = LoopType.Restart) where T : Tween
-		{
-			t.loops = loops == 0 ? 1 : loops;
-			t.loopType = loopType;
 			return t;
 		}
 
@@ -49,12 +39,6 @@ namespace DG.Tweening
 		public static T OnStart<T>(this T t, TweenCallback action) where T : Tween
 		{
 			t.onStart = action;
-			return t;
-		}
-
-		public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween
-		{
-			t.onUpdate = action;
 			return t;
 		}
 

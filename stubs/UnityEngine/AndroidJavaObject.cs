@@ -1,32 +1,16 @@
 // Stand-in for UnityEngine.AndroidJavaObject: there is no Java here; calls do nothing and return defaults.
-using System;
-
 namespace UnityEngine
 {
-    public class AndroidJavaObject : IDisposable
+    public class AndroidJavaObject
     {
         public AndroidJavaObject(string className, params object[] args)
         {
         }
-
-        public void Call(string methodName, params object[] args)
-        {
-        }
-
-        public T Call<T>(string methodName, params object[] args) => default;
 
         public void CallStatic(string methodName, params object[] args)
         {
         }
 
         public T CallStatic<T>(string methodName, params object[] args) => default;
-
-        public T Get<T>(string fieldName) => default;
-
-        public T GetStatic<T>(string fieldName) => default;
-
-        public void Dispose()
-        {
-        }
     }
 }

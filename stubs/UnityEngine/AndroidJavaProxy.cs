@@ -3,18 +3,8 @@ namespace UnityEngine
 {
     public class AndroidJavaProxy
     {
-        public readonly AndroidJavaClass javaInterface;
-
         public AndroidJavaProxy(string javaInterface)
         {
-            this.javaInterface = new AndroidJavaClass(javaInterface);
         }
-
-        public AndroidJavaProxy(AndroidJavaClass javaInterface)
-        {
-            this.javaInterface = javaInterface;
-        }
-
-        public virtual AndroidJavaObject Invoke(string methodName, object[] args) => null;
     }
 }

@@ -6,11 +6,5 @@ namespace UnityEngine
         public static string persistentDataPath { get; set; } = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "UnityGame");
 
         public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
-
-        public static bool isPlaying => true;
-
-        public static int targetFrameRate { get; set; } = -1;
-
-        public static void Quit() => Engine.Quit();
     }
 }

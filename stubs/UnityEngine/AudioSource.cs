@@ -10,19 +10,9 @@ namespace UnityEngine
         public bool loop;
         public bool mute;
 
-        /// <summary>The clip last played, by Play or PlayOneShot.</summary>
+        /// <summary>The clip last played by PlayOneShot.</summary>
         [NonSerialized] public AudioClip lastPlayed;
 
-        public bool isPlaying { get; private set; }
-
-        public void Play()
-        {
-            lastPlayed = clip;
-            isPlaying = true;
-        }
-
         public void PlayOneShot(AudioClip clip, float volumeScale = 1f) => lastPlayed = clip;
-
-        public void Stop() => isPlaying = false;
     }
 }

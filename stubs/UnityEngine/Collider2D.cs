@@ -5,8 +5,5 @@ namespace UnityEngine
     {
         public Vector2 offset;
         public bool isTrigger;
-
-        /// <summary>The Rigidbody2D on this object or the nearest parent, as Unity's.</summary>
-        public Rigidbody2D attachedRigidbody => GetComponentInParent<Rigidbody2D>();
     }
 }

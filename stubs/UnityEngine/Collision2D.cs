@@ -7,11 +7,6 @@ namespace UnityEngine
         public Collider2D collider;
         /// <summary>This object's own collider in the contact.</summary>
         public Collider2D otherCollider;
-        public Vector2 relativeVelocity;
-
-        public Collision2D()
-        {
-        }
 
         public Collision2D(Collider2D collider, Collider2D otherCollider = null)
         {
@@ -20,9 +15,5 @@ namespace UnityEngine
         }
 
         public GameObject gameObject => collider.gameObject;
-
-        public Transform transform => collider.transform;
-
-        public Rigidbody2D rigidbody => collider.attachedRigidbody;
     }
 }

@@ -6,7 +6,6 @@ namespace UnityEngine
 {
     public sealed class Coroutine : YieldInstruction
     {
-        internal readonly IEnumerator Routine;
         private readonly Stack<IEnumerator> _Stack = new Stack<IEnumerator>();
         private object _Wait;
         private float _WaitUntil;
@@ -18,7 +17,6 @@ namespace UnityEngine
 
         internal Coroutine(IEnumerator routine)
         {
-            Routine = routine;
             _Stack.Push(routine);
         }
 
@@ -32,7 +30,6 @@ namespace UnityEngine
             {
                 case WaitForSeconds _ when Time.time < _WaitUntil: return;
                 case Coroutine c when !c.IsDone: return;
-                case CustomYieldInstruction c when c.keepWaiting: return;
             }
             while (!_Stack.Peek().MoveNext())
             {
@@ -45,7 +42,7 @@ namespace UnityEngine
             }
             _Wait = _Stack.Peek().Current;
             if (_Wait is WaitForSeconds w) _WaitUntil = Time.time + w.Seconds;
-            if (_Wait is IEnumerator nested && !(_Wait is CustomYieldInstruction))
+            if (_Wait is IEnumerator nested)
             {
                 _Stack.Push(nested);
                 _Wait = null;
@@ -64,30 +61,5 @@ namespace UnityEngine
         {
             Seconds = seconds;
         }
-    }
-
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-
-        public object Current => null;
-
-        public bool MoveNext() => keepWaiting;
-
-        public void Reset() { }
-    }
-
-    public sealed class WaitUntil : CustomYieldInstruction
-    {
-        private readonly System.Func<bool> _Predicate;
-
-        public WaitUntil(System.Func<bool> predicate)
-        {
-            _Predicate = predicate;
-        }
-
-        public override bool keepWaiting => !_Predicate();
     }
 }

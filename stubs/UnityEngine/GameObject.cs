@@ -18,10 +18,6 @@ namespace UnityEngine
 
         public Transform transform { get; private set; }
 
-        public GameObject gameObject => this;
-
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name, params Type[] components)
         {
             this.name = name;
@@ -51,7 +47,7 @@ namespace UnityEngine
         public Component AddComponent(Type type)
         {
             foreach (RequireComponent require in _Cloning ? new object[0] : type.GetCustomAttributes(typeof(RequireComponent), true))
-                foreach (var t in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
+                foreach (var t in new[] { require.m_Type0, require.m_Type1 })
                     if (t != null && GetComponent(t) == null) AddComponent(t);
             var component = (Component)Activator.CreateInstance(type);
             component.gameObject = this;
@@ -76,17 +72,8 @@ namespace UnityEngine
 
         public T[] GetComponents<T>() => _Components.OfType<T>().ToArray();
 
-        public T GetComponentInChildren<T>(bool includeInactive = false) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) =>
             Tree().Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.GetComponents<T>()).ToArray();
-
-        public T GetComponentInParent<T>()
-        {
-            for (var t = transform; t != null; t = t.parent)
-                if (t.GetComponent<T>() is T found && found != null) return found;
-            return default;
-        }
 
         public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
         {

@@ -3,10 +3,6 @@ namespace UnityEngine
 {
     public interface IExposedPropertyTable
     {
-        void SetReferenceValue(PropertyName id, Object value);
-
         Object GetReferenceValue(PropertyName id, out bool idValid);
-
-        void ClearReferenceValue(PropertyName id);
     }
 }

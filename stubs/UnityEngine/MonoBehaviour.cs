@@ -17,26 +17,10 @@ namespace UnityEngine
             return coroutine;
         }
 
-        public Coroutine StartCoroutine(string methodName) =>
-            StartCoroutine((IEnumerator)GetType().GetMethod(methodName, Engine.Flags, null, new System.Type[0], null).Invoke(this, null));
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine == null) return;
-            routine.Stop();
-            _Coroutines.Remove(routine);
-        }
-
-        public void StopCoroutine(IEnumerator routine) => StopCoroutine(_Coroutines.Find(c => c.Routine == routine));
-
         public void StopAllCoroutines()
         {
             foreach (var c in _Coroutines) c.Stop();
             _Coroutines.Clear();
         }
-
-        public void Invoke(string methodName, float time) => Engine.After(time, () => { if (this != null) Engine.Call(this, methodName); });
-
-        public static void print(object message) => Debug.Log(message);
     }
 }

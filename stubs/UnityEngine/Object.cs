@@ -44,8 +44,6 @@ namespace UnityEngine
             else obj._Destroyed = true;
         }
 
-        public static void DestroyImmediate(Object obj) => Destroy(obj);
-
         public static void DontDestroyOnLoad(Object target) { }
 
         public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
@@ -57,9 +55,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object => Clone(original, null, false);
 
         public static T Instantiate<T>(T original, Transform parent) where T : Object => Clone(original, parent, false);
-
-        public static T Instantiate<T>(T original, Transform parent, bool instantiateInWorldSpace) where T : Object =>
-            Clone(original, parent, instantiateInWorldSpace);
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
             Instantiate(original, position, rotation, null);

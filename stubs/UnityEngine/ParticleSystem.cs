@@ -5,16 +5,9 @@ namespace UnityEngine
     {
         public bool isPlaying { get; private set; }
 
-        public bool isStopped => !isPlaying;
-
         public void Play(bool withChildren = true)
         {
             foreach (var system in Systems(withChildren)) system.isPlaying = true;
-        }
-
-        public void Stop(bool withChildren = true)
-        {
-            foreach (var system in Systems(withChildren)) system.isPlaying = false;
         }
 
         private ParticleSystem[] Systems(bool withChildren) =>

@@ -11,10 +11,6 @@ namespace UnityEngine
 
         public static void SetInt(string key, int value) => _Values[key] = value;
 
-        public static bool HasKey(string key) => _Values.ContainsKey(key);
-
-        public static void DeleteKey(string key) => _Values.Remove(key);
-
         public static void DeleteAll() => _Values.Clear();
     }
 }

@@ -15,12 +15,6 @@ namespace UnityEngine
         public float gravityScale = 1f;
         public bool simulated = true;
 
-        public bool isKinematic
-        {
-            get => bodyType == RigidbodyType2D.Kinematic;
-            set => bodyType = value ? RigidbodyType2D.Kinematic : RigidbodyType2D.Dynamic;
-        }
-
         /// <summary>A force acts over one physics step (Time.fixedDeltaTime); an impulse at once.</summary>
         public void AddForce(Vector2 force, ForceMode2D mode = ForceMode2D.Force)
         {

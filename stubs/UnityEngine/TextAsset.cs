@@ -1,17 +1,7 @@
-// Stand-in for UnityEngine.TextAsset: a text file asset.
+// Stand-in for UnityEngine.TextAsset: a text file asset, known by its name.
 namespace UnityEngine
 {
     public class TextAsset : Object
     {
-        public string text;
-
-        public TextAsset()
-        {
-        }
-
-        public TextAsset(string text)
-        {
-            this.text = text;
-        }
     }
 }

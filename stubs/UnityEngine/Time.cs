@@ -3,17 +3,9 @@ namespace UnityEngine
 {
     public static class Time
     {
-        public static float timeScale = 1f;
-
         public static float deltaTime { get; private set; }
 
-        public static float unscaledDeltaTime { get; private set; }
-
         public static float time { get; private set; }
-
-        public static float unscaledTime { get; private set; }
-
-        public static float realtimeSinceStartup => unscaledTime;
 
         public static int frameCount { get; private set; }
 
@@ -21,17 +13,14 @@ namespace UnityEngine
 
         internal static void Advance(float unscaled)
         {
-            unscaledDeltaTime = unscaled;
-            deltaTime = unscaled * timeScale;
-            unscaledTime += unscaled;
+            deltaTime = unscaled;
             time += deltaTime;
             frameCount++;
         }
 
         internal static void Reset()
         {
-            timeScale = 1f;
-            deltaTime = unscaledDeltaTime = time = unscaledTime = 0f;
+            deltaTime = time = 0f;
             frameCount = 0;
         }
     }

@@ -1,10 +1,9 @@
 // Stand-in for UnityEngine.Transform: position, rotation and scale, local and world, the parent, children and sibling order.
-using System.Collections;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         private Transform _Parent;
         internal readonly List<Transform> _Children = new List<Transform>();
@@ -20,10 +19,6 @@ namespace UnityEngine
             get => _Parent;
             set => SetParent(value);
         }
-
-        public Transform root => _Parent == null ? this : _Parent.root;
-
-        public int childCount => _Children.Count;
 
         public Vector3 position
         {
@@ -53,10 +48,6 @@ namespace UnityEngine
 
         public Vector3 right => rotation * Vector3.right;
 
-        public Vector3 up => rotation * Vector3.up;
-
-        public Vector3 forward => rotation * Vector3.forward;
-
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
 
         public Vector3 InverseTransformPoint(Vector3 p)
@@ -65,10 +56,6 @@ namespace UnityEngine
             var local = Quaternion.Inverse(rotation) * (p - position);
             return new Vector3(s.x == 0 ? 0 : local.x / s.x, s.y == 0 ? 0 : local.y / s.y, s.z == 0 ? 0 : local.z / s.z);
         }
-
-        public void Translate(Vector3 translation) => position += translation;
-
-        public void Rotate(Vector3 eulers) => localRotation = localRotation * Quaternion.Euler(eulers);
 
         public void SetParent(Transform p) => SetParent(p, true);
 
@@ -85,8 +72,6 @@ namespace UnityEngine
             localScale = new Vector3(ps.x == 0 ? 0 : scale.x / ps.x, ps.y == 0 ? 0 : scale.y / ps.y, ps.z == 0 ? 0 : scale.z / ps.z);
         }
 
-        public Transform GetChild(int index) => _Children[index];
-
         public Transform Find(string n)
         {
             var t = this;
@@ -97,8 +82,6 @@ namespace UnityEngine
             }
             return t;
         }
-
-        public bool IsChildOf(Transform p) => this == p || (_Parent != null && _Parent.IsChildOf(p));
 
         public int GetSiblingIndex() => _Parent == null ? 0 : _Parent._Children.IndexOf(this);
 
@@ -112,8 +95,6 @@ namespace UnityEngine
         public void SetAsFirstSibling() => SetSiblingIndex(0);
 
         public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-
-        public IEnumerator GetEnumerator() => _Children.ToArray().GetEnumerator();
 
         internal void CopyFrom(Transform other)
         {

@@ -15,21 +15,9 @@ namespace UnityEngine
             this.y = y;
         }
 
-        public static Vector2Int zero => new Vector2Int(0, 0);
-
-        public static Vector2Int one => new Vector2Int(1, 1);
-
-        public static Vector2Int operator +(Vector2Int a, Vector2Int b) => new Vector2Int(a.x + b.x, a.y + b.y);
-
-        public static Vector2Int operator -(Vector2Int a, Vector2Int b) => new Vector2Int(a.x - b.x, a.y - b.y);
-
-        public static Vector2Int operator *(Vector2Int a, int d) => new Vector2Int(a.x * d, a.y * d);
-
         public static bool operator ==(Vector2Int a, Vector2Int b) => a.x == b.x && a.y == b.y;
 
         public static bool operator !=(Vector2Int a, Vector2Int b) => !(a == b);
-
-        public static implicit operator Vector2(Vector2Int v) => new Vector2(v.x, v.y);
 
         public bool Equals(Vector2Int other) => this == other;
 

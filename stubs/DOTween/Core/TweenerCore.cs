@@ -14,7 +14,7 @@ namespace DG.Tweening.Core
 		readonly float duration;
 
 		/// <summary>
-		/// Value at start + (end - start) * k, k not clamped (Incremental loops and overshooting eases go past the end).
+		/// Value at start + (end - start) * k, k not clamped (overshooting eases go past the end).
 		/// </summary>
 		readonly Func<T, T, float, T> lerp;
 
@@ -50,12 +50,10 @@ namespace DG.Tweening.Core
 			to = isRelative ? add(from, endValue) : resolve != null ? resolve(from, endValue) : endValue;
 		}
 
-		internal override void Render(int loop, float pos)
+		internal override void Render(float pos)
 		{
 			float f = duration > 0f ? pos / duration : 1f;
-			if (loopType == LoopType.Yoyo && loop % 2 == 1) f = 1f - f;
 			float k = Easing.EaseManager.Evaluate(easeType, f);
-			if (loopType == LoopType.Incremental) k += loop;
 			setter(lerp(from, to, k));
 		}
 	}

@@ -8,9 +8,6 @@ namespace UnityEngine.Bindings
     {
         public NativeHeaderAttribute(string header)
         {
-            Header = header;
         }
-
-        public string Header { get; set; }
     }
 }

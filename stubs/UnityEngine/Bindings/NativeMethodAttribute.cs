@@ -7,9 +7,6 @@ namespace UnityEngine.Bindings
     {
         public NativeMethodAttribute(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; set; }
     }
 }

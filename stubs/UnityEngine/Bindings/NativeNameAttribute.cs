@@ -7,9 +7,6 @@ namespace UnityEngine.Bindings
     {
         public NativeNameAttribute(string name)
         {
-            Name = name;
         }
-
-        public string Name { get; set; }
     }
 }

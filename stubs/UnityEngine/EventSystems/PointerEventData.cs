@@ -14,15 +14,7 @@ namespace UnityEngine.EventSystems
         {
         }
 
-        public int pointerId;
-        public Vector2 position;
-        public Vector2 pressPosition;
-        public Vector2 delta;
         public InputButton button;
-        public int clickCount;
-        public float clickTime;
-        public bool dragging;
-        public GameObject pointerEnter;
         public GameObject pointerPress;
     }
 }

@@ -11,10 +11,6 @@ namespace UnityEngine.Events
 
         public void AddListener(UnityAction call) => _Calls.Add(call);
 
-        public void RemoveListener(UnityAction call) => _Calls.RemoveAll(c => c == call);
-
-        public void RemoveAllListeners() => _Calls.Clear();
-
         public void Invoke()
         {
             foreach (var call in _Calls.ToArray()) call();

@@ -1,19 +1,7 @@
-// Stand-in for UnityEngine.Networking.UnityWebRequest: an HTTP request, known by its URL (nothing is sent).
-using System;
-
+// Stand-in for UnityEngine.Networking.UnityWebRequest: an HTTP request (nothing is sent).
 namespace UnityEngine.Networking
 {
-    public class UnityWebRequest : IDisposable
+    public class UnityWebRequest
     {
-        public string url;
-
-        public UnityWebRequest(string url)
-        {
-            this.url = url;
-        }
-
-        public void Dispose()
-        {
-        }
     }
 }

@@ -4,18 +4,10 @@ namespace UnityEngine.Playables
     public struct Playable
     {
         internal PlayableBehaviour _Behaviour;
-        internal PlayableGraph _Graph;
 
-        internal Playable(PlayableGraph graph, PlayableBehaviour behaviour)
+        internal Playable(PlayableBehaviour behaviour)
         {
-            _Graph = graph;
             _Behaviour = behaviour;
         }
-
-        public static Playable Null => new Playable();
-
-        public bool IsValid() => _Behaviour != null;
-
-        public PlayableGraph GetGraph() => _Graph;
     }
 }

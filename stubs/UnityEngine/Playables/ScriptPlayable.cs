@@ -12,16 +12,10 @@ namespace UnityEngine.Playables
         public static ScriptPlayable<T> Create(PlayableGraph graph, T template, int inputCount = 0)
         {
             var behaviour = template == null ? new T() : (T)template.Clone();
-            var playable = new ScriptPlayable<T> { _Playable = new Playable(graph, behaviour) };
-            behaviour.OnPlayableCreate(playable);
-            return playable;
+            return new ScriptPlayable<T> { _Playable = new Playable(behaviour) };
         }
 
         public T GetBehaviour() => (T)_Playable._Behaviour;
-
-        public bool IsValid() => _Playable.IsValid();
-
-        public PlayableGraph GetGraph() => _Playable.GetGraph();
 
         public static implicit operator Playable(ScriptPlayable<T> playable) => playable._Playable;
 

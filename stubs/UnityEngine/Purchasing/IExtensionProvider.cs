@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.Purchasing.IExtensionProvider: gives a store's own extensions.
+// Stand-in for UnityEngine.Purchasing.IExtensionProvider: gives a store's own extensions (nothing asks one for an extension here).
 namespace UnityEngine.Purchasing
 {
     public interface IExtensionProvider
     {
-        T GetExtension<T>();
     }
 }

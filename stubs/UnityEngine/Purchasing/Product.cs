@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Purchasing.Product: a store product, with its receipt once bought.
+// Stand-in for UnityEngine.Purchasing.Product: a store product, its definition and metadata.
 namespace UnityEngine.Purchasing
 {
     public class Product
@@ -12,13 +12,5 @@ namespace UnityEngine.Purchasing
         public ProductDefinition definition { get; }
 
         public ProductMetadata metadata { get; }
-
-        public bool availableToPurchase { get; internal set; } = true;
-
-        public string transactionID { get; internal set; }
-
-        public string receipt { get; internal set; }
-
-        public bool hasReceipt => !string.IsNullOrEmpty(receipt);
     }
 }

@@ -13,7 +13,5 @@ namespace UnityEngine.Purchasing
         public Product[] all { get; }
 
         public Product WithID(string id) => all.FirstOrDefault(p => p.definition.id == id);
-
-        public Product WithStoreSpecificID(string id) => all.FirstOrDefault(p => p.definition.storeSpecificId == id);
     }
 }

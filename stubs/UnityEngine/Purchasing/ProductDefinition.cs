@@ -1,24 +1,14 @@
-// Stand-in for UnityEngine.Purchasing.ProductDefinition: a product's id and type.
+// Stand-in for UnityEngine.Purchasing.ProductDefinition: a product's id.
 namespace UnityEngine.Purchasing
 {
     public class ProductDefinition
     {
-        public ProductDefinition(string id, string storeSpecificId, ProductType type)
+        public ProductDefinition(string id, ProductType type)
         {
             this.id = id;
-            this.storeSpecificId = storeSpecificId;
-            this.type = type;
-        }
-
-        public ProductDefinition(string id, ProductType type) : this(id, id, type)
-        {
         }
 
         public string id { get; }
-
-        public string storeSpecificId { get; }
-
-        public ProductType type { get; }
 
         public override bool Equals(object obj) => obj is ProductDefinition other && other.id == id;
 

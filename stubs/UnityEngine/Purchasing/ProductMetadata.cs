@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Purchasing.ProductMetadata: a product's price and texts as the store shows them.
+// Stand-in for UnityEngine.Purchasing.ProductMetadata: a product's price as the store shows it.
 namespace UnityEngine.Purchasing
 {
     public class ProductMetadata
@@ -6,20 +6,8 @@ namespace UnityEngine.Purchasing
         public ProductMetadata(string priceString, string title, string description, string currencyCode, decimal localizedPrice)
         {
             localizedPriceString = priceString;
-            localizedTitle = title;
-            localizedDescription = description;
-            isoCurrencyCode = currencyCode;
-            this.localizedPrice = localizedPrice;
         }
 
         public string localizedPriceString { get; }
-
-        public string localizedTitle { get; }
-
-        public string localizedDescription { get; }
-
-        public string isoCurrencyCode { get; }
-
-        public decimal localizedPrice { get; }
     }
 }

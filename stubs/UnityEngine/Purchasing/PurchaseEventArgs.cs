@@ -5,9 +5,6 @@ namespace UnityEngine.Purchasing
     {
         public PurchaseEventArgs(Product purchasedProduct)
         {
-            this.purchasedProduct = purchasedProduct;
         }
-
-        public Product purchasedProduct { get; }
     }
 }

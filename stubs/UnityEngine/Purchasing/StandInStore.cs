@@ -12,7 +12,6 @@ namespace UnityEngine.Purchasing
         /// <summary>The price every product shows.</summary>
         public static string LocalizedPriceString = "$0.99";
 
-        private static int _Transactions;
         private readonly IStoreListener _Listener;
 
         public StandInStore(IStoreListener listener, IEnumerable<ProductDefinition> definitions)
@@ -28,8 +27,8 @@ namespace UnityEngine.Purchasing
         public void InitiatePurchase(string productId) => InitiatePurchase(products.WithID(productId));
 
         /// <summary>
-        /// An unknown product fails as unavailable; an unpaid one as declined; a paid one gets a receipt
-        /// and goes to ProcessPurchase.
+        /// An unknown product fails as unavailable; an unpaid one as declined; a paid one goes to
+        /// ProcessPurchase.
         /// </summary>
         public void InitiatePurchase(Product product)
         {
@@ -44,17 +43,7 @@ namespace UnityEngine.Purchasing
                 return;
             }
             SucceedNextPurchase = false;
-            product.transactionID = "StandInStore." + ++_Transactions;
-            product.receipt = "{\"Store\":\"StandInStore\",\"TransactionID\":\"" + product.transactionID + "\",\"Payload\":\"\"}";
             _Listener.ProcessPurchase(new PurchaseEventArgs(product));
         }
-
-        /// <summary>Nothing is left to deliver on this store.</summary>
-        public void ConfirmPendingPurchase(Product product)
-        {
-        }
-
-        /// <summary>This store has no extensions.</summary>
-        public T GetExtension<T>() => default;
     }
 }

@@ -5,8 +5,6 @@ namespace UnityEngine.UI
 {
     public abstract class BaseMeshEffect : UIBehaviour
     {
-        public Graphic graphic => GetComponent<Graphic>();
-
         public abstract void ModifyMesh(VertexHelper vh);
     }
 }

@@ -26,14 +26,5 @@ namespace UnityEngine.UI
         public int fillOrigin;
         public bool fillClockwise = true;
         public bool preserveAspect;
-
-        [SerializeField] private float m_FillAmount = 1f;
-
-        /// <summary>Kept between 0 and 1, as Unity's.</summary>
-        public float fillAmount
-        {
-            get => m_FillAmount;
-            set => m_FillAmount = Mathf.Clamp01(value);
-        }
     }
 }

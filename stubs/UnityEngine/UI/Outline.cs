@@ -1,6 +1,4 @@
-// Stand-in for UnityEngine.UI.Outline: adds four offset copies of the mesh in the effect colour, under it, as Unity's.
-using System.Collections.Generic;
-
+// Stand-in for UnityEngine.UI.Outline: holds its effect colour and distance; nothing is drawn, so the mesh is left as it is.
 namespace UnityEngine.UI
 {
     public class Outline : BaseMeshEffect
@@ -11,24 +9,6 @@ namespace UnityEngine.UI
 
         public override void ModifyMesh(VertexHelper vh)
         {
-            if (!IsActive()) return;
-            var verts = new List<UIVertex>();
-            vh.GetUIVertexStream(verts);
-            var result = new List<UIVertex>();
-            foreach (var offset in new[] { effectDistance, new Vector2(effectDistance.x, -effectDistance.y),
-                         new Vector2(-effectDistance.x, effectDistance.y), -effectDistance })
-                foreach (var v in verts)
-                {
-                    var copy = v;
-                    copy.position += new Vector3(offset.x, offset.y, 0f);
-                    Color32 color = effectColor;
-                    if (useGraphicAlpha) color.a = (byte)(color.a * v.color.a / 255);
-                    copy.color = color;
-                    result.Add(copy);
-                }
-            result.AddRange(verts);
-            vh.Clear();
-            vh.AddUIVertexTriangleStream(result);
         }
     }
 }

@@ -1,12 +1,7 @@
-// Stand-in for UnityEngine.Purchasing.Extension.INativeStore: the calls Unity IAP makes into a platform store.
+// Stand-in for UnityEngine.Purchasing.Extension.INativeStore: the calls Unity IAP makes into a platform store (nothing implements or calls one here).
 namespace UnityEngine.Purchasing.Extension
 {
     public interface INativeStore
     {
-        void RetrieveProducts(string json);
-
-        void Purchase(string productJSON, string developerPayload);
-
-        void FinishTransaction(string productJSON, string transactionID);
     }
 }

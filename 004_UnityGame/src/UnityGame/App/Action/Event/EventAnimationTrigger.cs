@@ -15,6 +15,7 @@ namespace UnityGame.App.Action.Event
         /// </summary>
         [SerializeField] string _Name = null;       // 変数名
         
+
         /// <summary>
         /// 受け取り：設定されたアニメーターのトリガーを発動
         /// </summary>

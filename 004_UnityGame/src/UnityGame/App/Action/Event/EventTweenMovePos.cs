@@ -58,11 +58,7 @@ namespace UnityGame.App.Action.Event
                 Move(data._GameObject, data);
                 data._Targets.ForEach(go => Move(go, data));
             }
-            DOVirtual.DelayedCall(Sec, () =>
-            {
-                IsComplete = true;
-                IReceiveMessage.Send(CompleteAct);
-            });
+            DOVirtual.DelayedCall(Sec, () => IReceiveMessage.Send(CompleteAct));
         }
 
         void Move(GameObject go, Data data)

@@ -70,11 +70,7 @@ namespace UnityGame.App.Action.Event
                 Scale(target._GameObject, target);
                 target._GameObjects.ForEach(go => Scale(go, target));
             }
-            DOVirtual.DelayedCall(_Sec, () =>
-            {
-                _IsComplete = true;
-                IReceiveMessage.Send(_CompleteAct);
-            });
+            DOVirtual.DelayedCall(_Sec, () => IReceiveMessage.Send(_CompleteAct));
         }
 
         /// <summary>

@@ -25,11 +25,10 @@ namespace UnityGame.App.Action.Gimmick
         private Collider2D _Star = default;
 
         /// <summary>
-        /// The body and the colliders are found on the children named after them.
+        /// The colliders are found on the children named after them.
         /// </summary>
         private void Awake()
         {
-            _Rigid = GetComponent<Rigidbody2D>();
             _Dead = transform.Find("Dead").GetComponent<Collider2D>();
             _Body = transform.Find("Body").GetComponent<Collider2D>();
             _Star = transform.Find("Star").GetComponent<Collider2D>();

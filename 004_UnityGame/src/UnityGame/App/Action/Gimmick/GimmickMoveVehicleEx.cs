@@ -100,9 +100,6 @@ namespace UnityGame.App.Action.Gimmick
 
         private IEnumerator MoveTo(Vector2 pos, float velocity)
         {
-            _StartPos = transform.position;
-            _CompletePos = pos;
-            _Verocity = (_CompletePos - _StartPos).normalized * velocity;
             var end = new Vector3(pos.x, pos.y, transform.position.z);
             while (transform.position != end)
             {
