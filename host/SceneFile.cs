@@ -45,11 +45,8 @@ namespace UnityGame.Host
             {
                 var go = _Objects[o.GetProperty("name").GetString()];
                 if (o.TryGetProperty("tag", out var tag)) go.tag = tag.GetString();
-                if (o.TryGetProperty("layer", out var layer)) go.layer = layer.GetInt32();
                 if (o.TryGetProperty("parent", out var parent)) go.transform.SetParent(Find(parent.GetString()).transform, false);
                 if (o.TryGetProperty("position", out var position)) go.transform.localPosition = (Vector3)Value(position, typeof(Vector3));
-                if (o.TryGetProperty("rotation", out var rotation)) go.transform.localEulerAngles = (Vector3)Value(rotation, typeof(Vector3));
-                if (o.TryGetProperty("scale", out var scale)) go.transform.localScale = (Vector3)Value(scale, typeof(Vector3));
                 foreach (var c in Items(o, "components")) go.AddComponent(TypeOf(c.GetProperty("type").GetString()));
             }
             foreach (var o in objects)

@@ -1,4 +1,4 @@
-// The engine stand-in's one static entry point: the host and the tests run frames here (Start, Update, coroutines, timers, LateUpdate).
+// The engine stand-in's one static entry point: the host and the tests run frames here (Start, Update, coroutines).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,15 +11,14 @@ namespace UnityEngine
     {
         internal const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         internal static readonly List<GameObject> Objects = new List<GameObject>();
-        private static readonly List<(float At, System.Action Act)> _Timers = new List<(float, System.Action)>();
 
-        /// <summary>The unscaled length of one frame in seconds.</summary>
-        public static float FrameTime = 1f / 60f;
+        /// <summary>The length of one frame in seconds.</summary>
+        private const float FrameTime = 1f / 60f;
 
         /// <summary>Every live GameObject, in creation order.</summary>
         public static IReadOnlyList<GameObject> All => Objects;
 
-        /// <summary>Runs one frame: Start before a script's first Update, Update, coroutines, timers, LateUpdate.</summary>
+        /// <summary>Runs one frame: Start before a script's first Update, Update, coroutines.</summary>
         public static void Frame()
         {
             Time.Advance(FrameTime);
@@ -37,13 +36,6 @@ namespace UnityEngine
                     c.Step();
                     if (c.IsDone) b._Coroutines.Remove(c);
                 }
-            foreach (var t in _Timers.Where(t => t.At <= Time.time).ToList())
-            {
-                _Timers.Remove(t);
-                t.Act();
-            }
-            foreach (var b in Live().ToList())
-                if (b._Started && b.isActiveAndEnabled) Call(b, "LateUpdate");
             Input.EndFrame();
         }
 
@@ -70,12 +62,9 @@ namespace UnityEngine
         {
             foreach (var g in Objects.ToList()) g.DestroySelf();
             Objects.Clear();
-            _Timers.Clear();
             Time.Reset();
             Input.Reset();
         }
-
-        internal static void After(float seconds, System.Action act) => _Timers.Add((Time.time + seconds, act));
 
         /// <summary>Calls a Unity message by name, as the engine does: private or public, with or without its one argument; a returned IEnumerator runs as a coroutine.</summary>
         internal static object Call(object target, string methodName, object arg = null)

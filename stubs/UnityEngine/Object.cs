@@ -35,11 +35,10 @@ namespace UnityEngine
 
         public override int GetHashCode() => _Id;
 
-        public static void Destroy(Object obj, float t = 0f)
+        public static void Destroy(Object obj)
         {
             if (obj == null) return;
-            if (t > 0f) Engine.After(t, () => Destroy(obj));
-            else if (obj is GameObject go) go.DestroySelf();
+            if (obj is GameObject go) go.DestroySelf();
             else if (obj is Component c) c.gameObject.RemoveComponent(c);
             else obj._Destroyed = true;
         }
