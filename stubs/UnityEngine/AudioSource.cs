@@ -5,11 +5,6 @@ namespace UnityEngine
 {
     public class AudioSource : Behaviour
     {
-        public AudioClip clip;
-        public float volume = 1f;
-        public bool loop;
-        public bool mute;
-
         /// <summary>The clip last played by PlayOneShot.</summary>
         [NonSerialized] public AudioClip lastPlayed;
 

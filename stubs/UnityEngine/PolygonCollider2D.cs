@@ -1,8 +1,7 @@
-// Stand-in for UnityEngine.PolygonCollider2D: holds its outline points.
+// Stand-in for UnityEngine.PolygonCollider2D: a collider shaped by its outline (contacts are not simulated).
 namespace UnityEngine
 {
     public class PolygonCollider2D : Collider2D
     {
-        public Vector2[] points = new Vector2[0];
     }
 }

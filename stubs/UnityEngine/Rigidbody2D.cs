@@ -13,7 +13,6 @@ namespace UnityEngine
         public float angularDrag = 0.05f;
         public RigidbodyType2D bodyType = RigidbodyType2D.Dynamic;
         public float gravityScale = 1f;
-        public bool simulated = true;
 
         /// <summary>A force acts over one physics step (Time.fixedDeltaTime); an impulse at once.</summary>
         public void AddForce(Vector2 force, ForceMode2D mode = ForceMode2D.Force)

@@ -11,7 +11,7 @@ namespace UnityGame.Tests
 {
     public class SaveDataTests : SceneTest, IDisposable
     {
-        private readonly string _Dir = Path.Combine(Path.GetTempPath(), "save-tests-" + Guid.NewGuid().ToString("N"));
+        private readonly string _Dir = Directory.CreateTempSubdirectory("save-tests-").FullName;
 
         public SaveDataTests()
         {
@@ -22,7 +22,7 @@ namespace UnityGame.Tests
         {
             Dispose();
             PlayerPrefs.DeleteAll();
-            if (Directory.Exists(_Dir)) Directory.Delete(_Dir, true);
+            Directory.Delete(_Dir, true);
         }
 
         private static T Live<T>() where T : Component => new GameObject(typeof(T).Name).AddComponent<T>();

@@ -1,12 +1,10 @@
-// Stand-in for UnityEngine.Playables.PlayableDirector: holds its asset (nothing plays) and resolves exposed references.
+// Stand-in for UnityEngine.Playables.PlayableDirector: nothing plays; it resolves exposed references.
 using System.Collections.Generic;
 
 namespace UnityEngine.Playables
 {
     public class PlayableDirector : Behaviour, IExposedPropertyTable
     {
-        public PlayableAsset playableAsset;
-
         private readonly Dictionary<PropertyName, Object> _References = new Dictionary<PropertyName, Object>();
 
         public void SetReferenceValue(PropertyName id, Object value) => _References[id] = value;

@@ -3,7 +3,7 @@ namespace UnityEngine.Purchasing
 {
     public class ProductMetadata
     {
-        public ProductMetadata(string priceString, string title, string description, string currencyCode, decimal localizedPrice)
+        public ProductMetadata(string priceString)
         {
             localizedPriceString = priceString;
         }

@@ -10,7 +10,7 @@ namespace UnityEngine.Purchasing
         public static bool SucceedNextPurchase;
 
         /// <summary>The price every product shows.</summary>
-        public static string LocalizedPriceString = "$0.99";
+        public const string LocalizedPriceString = "$0.99";
 
         private readonly IStoreListener _Listener;
 
@@ -18,7 +18,7 @@ namespace UnityEngine.Purchasing
         {
             _Listener = listener;
             products = new ProductCollection(definitions
-                .Select(d => new Product(d, new ProductMetadata(LocalizedPriceString, d.id, "", "USD", 0.99m)))
+                .Select(d => new Product(d, new ProductMetadata(LocalizedPriceString)))
                 .ToArray());
         }
 

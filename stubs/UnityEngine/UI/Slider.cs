@@ -1,9 +1,7 @@
-// Stand-in for UnityEngine.UI.Slider: holds its bounds.
+// Stand-in for UnityEngine.UI.Slider: a control the Inspector can point at (nothing is drawn).
 namespace UnityEngine.UI
 {
     public class Slider : Selectable
     {
-        public float minValue;
-        public float maxValue = 1f;
     }
 }

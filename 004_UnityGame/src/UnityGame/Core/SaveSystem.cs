@@ -68,7 +68,6 @@ namespace UnityGame.Core
 		/// <summary>暗号化して保存する.</summary>
 		private void Save()
 		{
-			Directory.CreateDirectory(Application.persistentDataPath);
 			File.WriteAllBytes(FilePath, Encrypt(JsonUtility.ToJson(_AppData)));
 		}
 

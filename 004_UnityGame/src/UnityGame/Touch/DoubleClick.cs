@@ -45,14 +45,17 @@ namespace UnityGame.Touch
 
 		private void Update()
 		{
-			if (Input.GetMouseButtonDown(0)) {
+			if (Input.GetMouseButtonDown(0))
+			{
 				_IsDoubleClick = Time.time - _LastDownTime <= IntervalSec;
 				_LastDownTime = _IsDoubleClick ? float.NegativeInfinity : Time.time;
-				if (_IsDoubleClick) {
+				if (_IsDoubleClick)
+				{
 					_StreamDoubleClickDown?.OnNext(ClickPosition());
 				}
 			}
-			else if (Input.GetMouseButtonUp(0) && _IsDoubleClick) {
+			else if (Input.GetMouseButtonUp(0) && _IsDoubleClick)
+			{
 				_IsDoubleClick = false;
 				_StreamDoubleClickUp?.OnNext(ClickPosition());
 			}

@@ -50,14 +50,16 @@ namespace UnityGame.Touch
 		{
 			_IsDoubleTouch = Time.time - _LastDownTime <= IntervalSec;
 			_LastDownTime = _IsDoubleTouch ? float.NegativeInfinity : Time.time;
-			if (_IsDoubleTouch) {
+			if (_IsDoubleTouch)
+			{
 				_StreamDoubleTouchDown?.OnNext(TouchPosition());
 			}
 		}
 
 		private void OnMouseUp()
 		{
-			if (_IsDoubleTouch) {
+			if (_IsDoubleTouch)
+			{
 				_IsDoubleTouch = false;
 				_StreamDoubleTouchUp?.OnNext(TouchPosition());
 			}

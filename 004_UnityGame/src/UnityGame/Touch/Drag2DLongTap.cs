@@ -62,14 +62,17 @@ namespace UnityGame.Touch
 		private System.Collections.IEnumerator LongTapDrag()
 		{
 			var downTime = Time.time;
-			while (Time.time - downTime < _ThresholdSenconds) {
-				if (Input.GetMouseButton(0) == false) {
+			while (Time.time - downTime < _ThresholdSenconds)
+			{
+				if (Input.GetMouseButton(0) == false)
+				{
 					yield break;
 				}
 				yield return null;
 			}
 			_StreamDragStart?.OnNext(DragPosition());
-			while (Input.GetMouseButton(0)) {
+			while (Input.GetMouseButton(0))
+			{
 				_StreamDrag?.OnNext(DragPosition());
 				yield return null;
 			}

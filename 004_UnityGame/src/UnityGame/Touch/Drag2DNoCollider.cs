@@ -46,13 +46,16 @@ namespace UnityGame.Touch
 
 		private void Update()
 		{
-			if (Input.GetMouseButtonDown(0)) {
+			if (Input.GetMouseButtonDown(0))
+			{
 				_StreamDragStart?.OnNext(DragPosition());
 			}
-			else if (Input.GetMouseButton(0)) {
+			else if (Input.GetMouseButton(0))
+			{
 				_StreamDrag?.OnNext(DragPosition());
 			}
-			else if (Input.GetMouseButtonUp(0)) {
+			else if (Input.GetMouseButtonUp(0))
+			{
 				_StreamDragEnd?.OnNext(DragPosition());
 			}
 		}

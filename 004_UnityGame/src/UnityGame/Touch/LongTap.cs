@@ -32,7 +32,8 @@ namespace UnityGame.Touch
 
 		private void Update()
 		{
-			if (Input.GetMouseButtonDown(0)) {
+			if (Input.GetMouseButtonDown(0))
+			{
 				StartCoroutine(WaitLongTap());
 			}
 		}
@@ -43,8 +44,10 @@ namespace UnityGame.Touch
 		private System.Collections.IEnumerator WaitLongTap()
 		{
 			var downTime = Time.time;
-			while (Input.GetMouseButton(0)) {
-				if (Time.time - downTime >= _ThresholdSenconds) {
+			while (Input.GetMouseButton(0))
+			{
+				if (Time.time - downTime >= _ThresholdSenconds)
+				{
 					_StreamLongTap?.OnNext(Camera.main.ScreenToWorldPoint(Input.mousePosition));
 					yield break;
 				}

@@ -72,7 +72,8 @@ namespace UnityGame.Touch
 
 		private void Update()
 		{
-			if (Input.GetMouseButtonDown(0)) {
+			if (Input.GetMouseButtonDown(0))
+			{
 				StartCoroutine(WaitRelease());
 			}
 		}
@@ -84,12 +85,14 @@ namespace UnityGame.Touch
 		{
 			var downTime = Time.time;
 			var downPosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-			while (Input.GetMouseButton(0)) {
+			while (Input.GetMouseButton(0))
+			{
 				yield return null;
 			}
 			var upPosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 			_StreamTapUp?.OnNext(upPosition);
-			if (Time.time - downTime <= ThresholdSenconds && Vector3.Distance(downPosition, upPosition) > ThresholdDistance) {
+			if (Time.time - downTime <= ThresholdSenconds && Vector3.Distance(downPosition, upPosition) > ThresholdDistance)
+			{
 				SendSwipe(upPosition - downPosition);
 			}
 		}
@@ -99,10 +102,12 @@ namespace UnityGame.Touch
 		/// </summary>
 		private void SendSwipe(Vector3 move)
 		{
-			if (Mathf.Abs(move.x) > Mathf.Abs(move.y)) {
+			if (Mathf.Abs(move.x) > Mathf.Abs(move.y))
+			{
 				(move.x > 0 ? _StreamSwipeRight : _StreamSwipeLeft)?.OnNext(Unit.Default);
 			}
-			else {
+			else
+			{
 				(move.y > 0 ? _StreamSwipeUp : _StreamSwipeDown)?.OnNext(Unit.Default);
 			}
 		}
