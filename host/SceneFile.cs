@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text.Json;
 using UnityEngine;
+using UnityEngine.EventSystems;
 
 namespace UnityGame.Host
 {
@@ -15,6 +16,7 @@ namespace UnityGame.Host
         private const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
         private readonly JsonElement _Root;
         private readonly Dictionary<string, GameObject> _Objects = new Dictionary<string, GameObject>();
+        private GameObject _Pressed;
 
         private SceneFile(JsonElement root)
         {
@@ -94,8 +96,10 @@ namespace UnityGame.Host
                 case "PointerUp":
                     Input.mousePosition = (Vector3)Value(e.GetProperty("position"), typeof(Vector3));
                     if (what != "PointerMove") Input.SetMouseButton(0, what == "PointerDown");
-                    if (o.ValueKind == JsonValueKind.String)
-                        Find(o.GetString()).SendMessage(what == "PointerDown" ? "OnMouseDown" : what == "PointerUp" ? "OnMouseUp" : "OnMouseDrag");
+                    var target = o.ValueKind == JsonValueKind.String ? Find(o.GetString()) : null;
+                    target?.SendMessage(what == "PointerDown" ? "OnMouseDown" : what == "PointerUp" ? "OnMouseUp" : "OnMouseDrag");
+                    if (what == "PointerDown") Press(target);
+                    else if (what == "PointerUp") Release(target);
                     break;
                 case "Quit":
                     Engine.Quit();
@@ -103,6 +107,31 @@ namespace UnityGame.Host
                 default:
                     throw new SceneException("unknown event " + what);
             }
+        }
+
+        /// <summary>What the EventSystem gives the UI object under a touch as it begins: enter, then down.</summary>
+        private void Press(GameObject target)
+        {
+            ExecuteEvents.Execute(target, new PointerEventData(EventSystem.current), ExecuteEvents.pointerEnterHandler);
+            _Pressed = target;
+            ExecuteEvents.Execute(target, new PointerEventData(EventSystem.current) { pointerPress = target }, ExecuteEvents.pointerDownHandler);
+        }
+
+        /// <summary>
+        /// As the touch ends: the pressed object gets up (after exit, if the touch left it), and the one
+        /// under the touch, if it was pressed, click, then exit.
+        /// </summary>
+        private void Release(GameObject target)
+        {
+            var data = new PointerEventData(EventSystem.current) { pointerPress = _Pressed };
+            if (_Pressed != target) ExecuteEvents.Execute(_Pressed, data, ExecuteEvents.pointerExitHandler);
+            ExecuteEvents.Execute(_Pressed, data, ExecuteEvents.pointerUpHandler);
+            if (_Pressed == target)
+            {
+                ExecuteEvents.Execute(target, data, ExecuteEvents.pointerClickHandler);
+                ExecuteEvents.Execute(target, data, ExecuteEvents.pointerExitHandler);
+            }
+            _Pressed = null;
         }
 
         private void Print(TextWriter output)
@@ -182,7 +211,7 @@ namespace UnityGame.Host
             if (type == typeof(bool)) return v.GetBoolean();
             if (type.IsEnum) return v.ValueKind == JsonValueKind.String ? Enum.Parse(type, v.GetString()) : Enum.ToObject(type, v.GetInt32());
             if (type.IsPrimitive) return Convert.ChangeType(v.GetDouble(), type);
-            if (type == typeof(GameObject)) return Find(v.GetString());
+            if (type == typeof(GameObject) || type == typeof(UnityEngine.Object)) return Find(v.GetString());
             if (typeof(Component).IsAssignableFrom(type))
                 return Find(v.GetString()).GetComponent(type) ?? throw new SceneException($"{v.GetString()} has no {type.Name}");
             if (typeof(UnityEngine.Object).IsAssignableFrom(type))
@@ -222,8 +251,11 @@ namespace UnityGame.Host
         private GameObject Find(string name) =>
             _Objects.TryGetValue(name, out var go) ? go : throw new SceneException("no object named " + name);
 
-        private static Type TypeOf(string name) =>
-            typeof(GameObject).Assembly.GetType(name) ?? throw new SceneException("no type named " + name);
+        private static Type TypeOf(string name)
+        {
+            var type = typeof(GameObject).Assembly.GetType(name) ?? throw new SceneException("no type named " + name);
+            return typeof(Component).IsAssignableFrom(type) ? type : throw new SceneException(name + " is not a component");
+        }
 
         private IEnumerable<JsonElement> Items(string name) => Items(_Root, name);
 

@@ -15,4 +15,9 @@ public class UICanvasManager : MonoBehaviour
 	public Text ToolTipText;
 
 	private RaycastHit rayHit;
+
+	private void Awake()
+	{
+		GlobalAccess = this;
+	}
 }

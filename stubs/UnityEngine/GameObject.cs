@@ -54,7 +54,7 @@ namespace UnityEngine
             JsonUtility.FillEmpty(component);
             if (component is Transform tr)
             {
-                tr.CopyFrom(transform);
+                tr.Replace(transform);
                 _Components[0] = tr;
                 transform = tr;
                 return tr;

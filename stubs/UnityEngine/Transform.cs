@@ -102,5 +102,15 @@ namespace UnityEngine
             localRotation = other.localRotation;
             localScale = other.localScale;
         }
+
+        /// <summary>Takes the old transform's place, as a RectTransform replaces a Transform: its values, parent, sibling index and children.</summary>
+        internal void Replace(Transform old)
+        {
+            CopyFrom(old);
+            _Parent = old._Parent;
+            if (_Parent != null) _Parent._Children[_Parent._Children.IndexOf(old)] = this;
+            _Children.AddRange(old._Children);
+            foreach (var child in _Children) child._Parent = this;
+        }
     }
 }

@@ -95,14 +95,15 @@ namespace UnityGame.Tests
         }
 
         [Fact]
-        public void PEButtonScript_TracksMouseOverButton()
+        public void PEButtonScript_TracksMouseOverButtonOnTheManagerThatWoke()
         {
-            UICanvasManager.GlobalAccess = Add<UICanvasManager>();
+            UICanvasManager.GlobalAccess = null;
+            var manager = Add<UICanvasManager>();
             var button = Add<PEButtonScript>();
             ExecuteEvents.Execute(button.gameObject, Pointer(), ExecuteEvents.pointerEnterHandler);
-            Assert.True(UICanvasManager.GlobalAccess.MouseOverButton);
+            Assert.True(manager.MouseOverButton);
             ExecuteEvents.Execute(button.gameObject, Pointer(), ExecuteEvents.pointerExitHandler);
-            Assert.False(UICanvasManager.GlobalAccess.MouseOverButton);
+            Assert.False(manager.MouseOverButton);
         }
 
         private static FieldInfo PurchaseField(string name) =>
