@@ -25,10 +25,11 @@ public static class StaticStringsKey
 
     public const string QQ_APP_ID = "222222";
     public const string QQ_APP_ID_16 = "d5214";
-    public const string QQ_APP_SECRET = "deeceb4db57d426bd1cadfba98e3f41e";
+    // App secrets stay on the server that exchanges login codes; the client holds none.
+    public const string QQ_APP_SECRET = "";
 
     public const string WECHAT_APP_ID = "wx5a70f29f0ae836db";
-    public const string WECHAT_APP_SECRET = "e129ac726bc3eb7d2fdfcc6b55ef644e";
+    public const string WECHAT_APP_SECRET = "";
 
     public const string GA_API_KEY = "TT_jvoS8TB6isV2S6Hq8iA";
 

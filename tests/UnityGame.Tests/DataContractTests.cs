@@ -150,7 +150,7 @@ namespace UnityGame.Tests
         }
 
         [Fact]
-        public void SiblingIndexAndCachedTransformReadTheHierarchy()
+        public void SiblingIndexCachedTransformAndCapsuleSpritesReadTheirSources()
         {
             var parent = new GameObject("parent").transform;
             UnityGame.Core.UI.UIBase ui = null;
@@ -166,6 +166,9 @@ namespace UnityGame.Tests
             Assert.Null(cached.Get("m_transform"));
             Assert.Same(cached.gameObject.transform, cached.transform);
             Assert.Same(cached.gameObject.transform, cached.Get("m_transform"));
+
+            var frames = new[] { new Sprite(), new Sprite() };
+            Assert.Same(frames, new GameObject("capsule").AddComponent<PrefabSprite>().Set("_Sprites", frames).Sprites);
         }
 
         [Fact]

@@ -33,8 +33,8 @@ namespace KoganeUnityLib
         /// </summary>
         public static byte Flag
         {
-            // Scales the draw up to the byte range; for example, 0.5 gives 128.
-            get { return (byte)( 256f * Random.value ); }
+            // Scales the draw up to the byte range; for example, 0.5 gives 128, and 1 stays at 255.
+            get { return (byte)Mathf.Min( 255f, 256f * Random.value ); }
         }
     }
 }

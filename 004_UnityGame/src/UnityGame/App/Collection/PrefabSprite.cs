@@ -11,7 +11,7 @@ namespace UnityGame.App.Collection
         private Sprite[] _Sprites;
         public Sprite[] Sprites
         {
-            get;
+            get { return _Sprites; }
         }
     }
 }
