@@ -18,7 +18,7 @@ namespace UnityGame.App.Collection
                 get;
                 set;
             }
-            public PrefabCollectionItem PCI
+            public PrefabCollectionItem Prefab
             {
                 get;
                 set;
