@@ -43,7 +43,7 @@ namespace UnityGame.App.Presenter
         /// <summary>
         /// Rest position kept so the punch tween has a place to return the item to.
         /// </summary>
-        private Vector2 _DefaultPositon; // 0x3C
+        private Vector2 _DefaultPosition; // 0x3C
 
         public int _Index { get; private set; }
         public int _SetCoin { get; private set; }
