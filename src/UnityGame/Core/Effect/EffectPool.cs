@@ -12,7 +12,7 @@ namespace UnityGame.Core.Effect
 		/// <summary>
 		/// Parent transform for pooled effects; readonly, so it is set only in the constructor.
 		/// </summary>
-		private readonly Transform _ParenTransform;
+		private readonly Transform _ParentTransform;
 		/// <summary>
 		/// Prefab for the pooled effects; it cannot be changed after construction.
 		/// </summary>
@@ -20,7 +20,7 @@ namespace UnityGame.Core.Effect
 
 		public EffectPool(Transform parent, GameObject prefab)
 		{
-			_ParenTransform = parent;
+			_ParentTransform = parent;
 			_Prefab = prefab;
 		}
 
@@ -29,7 +29,7 @@ namespace UnityGame.Core.Effect
 		/// </summary>
 		protected override EffectBase CreateInstance()
 		{
-			return Object.Instantiate(_Prefab, _ParenTransform).GetComponent<EffectBase>();
+			return Object.Instantiate(_Prefab, _ParentTransform).GetComponent<EffectBase>();
 		}
 	}
 }
