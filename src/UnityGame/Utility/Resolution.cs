@@ -8,7 +8,7 @@ namespace UnityGame.Utility
     public class Resolution : MonoBehaviour
     {
         /// <summary>製品版のフレームレート</summary>
-        private const int FrateRate = 30;
+        private const int FrameRate = 30;
         /// <summary>画面の横幅(ゲーム内解像度)</summary>
         public const float ScreenW = 1080F;
         /// <summary>画面の縦幅(ゲーム内解像度)</summary>
