@@ -29,7 +29,7 @@ namespace UnityGame.Core.UI
         /// <summary>
         /// 引数オブジェクトへの書き込み/読み込み
         /// </summary>
-        private object _ArgmentObject
+        private object _ArgumentObject
         {
             // Private, so the argument object is reachable only inside this class.
             get { return _Param; }
