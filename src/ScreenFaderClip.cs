@@ -22,7 +22,6 @@ public class ScreenFaderClip : PlayableAsset, ITimelineClipAsset
 
 	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
 	{
-		var playable = ScriptPlayable<ScreenFaderBehaviour>.Create(graph, template);
-		return playable;
+		return ScriptPlayable<ScreenFaderBehaviour>.Create(graph, template);
 	}
 }

@@ -22,7 +22,6 @@ public class TextSwitcherClip : PlayableAsset, ITimelineClipAsset
 
 	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
 	{
-		var playable = ScriptPlayable<TextSwitcherBehaviour>.Create(graph, template);
-		return playable;
+		return ScriptPlayable<TextSwitcherBehaviour>.Create(graph, template);
 	}
 }

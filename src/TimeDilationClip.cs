@@ -22,7 +22,6 @@ public class TimeDilationClip : PlayableAsset, ITimelineClipAsset
 
 	public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
 	{
-		var playable = ScriptPlayable<TimeDilationBehaviour>.Create(graph, template);
-		return playable;
+		return ScriptPlayable<TimeDilationBehaviour>.Create(graph, template);
 	}
 }
