@@ -47,8 +47,7 @@ namespace Umeng
                     return new JSONLazyCreator(this);
                 // ElementAt walks the dictionary from the start on every call, so indexed access
                 // is O(n) and follows enumeration order.
-                var item = m_Dict.ElementAt(aIndex);
-                return item.Value;
+                return m_Dict.ElementAt(aIndex).Value;
             }
             set
             {
