@@ -1,4 +1,4 @@
-// Issue 5: save data, the managers' Get<T>/Instance, and the start (ManagerSetter).
+// Save data, the managers' Get<T>/Instance, and the start (ManagerSetter).
 using System;
 using System.IO;
 using System.Reflection;

@@ -1,4 +1,4 @@
-// Issue 3: the stage-event receivers that change how things look and sound.
+// The stage-event receivers that change how things look and sound.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// Issue 3: the stage-event receivers that set bodies and colliders.
+// The stage-event receivers that set bodies and colliders.
 using System.Collections.Generic;
 using UnityEngine;
 using UnityGame.App.Action.Event;

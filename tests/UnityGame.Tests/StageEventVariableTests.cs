@@ -1,4 +1,4 @@
-// Issue 3: the stage-event receivers that set and test the gimmick variables.
+// The stage-event receivers that set and test the gimmick variables.
 using UnityEngine;
 using UnityGame.App.Action.Event;
 using UnityGame.App.Action.Gimmick;

@@ -1,4 +1,4 @@
-// Issue 3: the gimmicks that take stage events: coins, the star coin, stage 235's order, and the enemies' star colliders.
+// The gimmicks that take stage events: coins, the star coin, stage 235's order, and the enemies' star colliders.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
